@@ -572,7 +572,7 @@ namespace HCscore3
                             }
                             command.CommandText = "SELECT Wert FROM HCscore3 WHERE (Typ='zuletzt' AND Eigenschaft = 'Farben');";
                             string valueDB = command.ExecuteScalar().ToString();
-                            string[] Farbenarray = System.Text.RegularExpressions.Regex.Split(valueDB, "#");
+                            string[] Farbenarray = System.Text.RegularExpressions.Regex.Split(valueDB.TrimEnd('#'), "#");
                             for (int i = 0; i < Farben.Length; i++)
                             {
                                 Farben[i].Clear();
