@@ -326,7 +326,7 @@ namespace Super2d3dGraphLibrary
         }
 
         // Writes text centred on cx: above y (ueber) or below it; turned by 90 degrees if asked.
-        private static void Text(Graphics g, string text, Font f, Brush b, float cx, float y, bool ueber, bool gedreht)
+        private static void Beschriften(Graphics g, string text, Font f, Brush b, float cx, float y, bool ueber, bool gedreht)
         {
             SizeF s = g.MeasureString(text, f);
             if (!gedreht)
@@ -414,7 +414,7 @@ namespace Super2d3dGraphLibrary
                             float y = Y(v), y0 = Y(Math.Max(min, 0));
                             g.FillRectangle(fb, x, Math.Min(y, y0), Math.Max(1, breite - 1), Math.Abs(y0 - y));
                             if (ShowValues && v >= ShowValuesMin && v <= ShowValuesMax)
-                                Text(g, v.ToString(wFormat), wf, wb, x + breite / 2, Math.Min(y, y0) - 1, true, werteGedreht);
+                                Beschriften(g, v.ToString(wFormat), wf, wb, x + breite / 2, Math.Min(y, y0) - 1, true, werteGedreht);
                         }
                 }
                 using (Pen achse = new Pen(Color.Black))
@@ -426,7 +426,7 @@ namespace Super2d3dGraphLibrary
                 g.DrawString(min.ToString(yFormat), lf, tb, MarginLeft, unten - lf.Height / 2);
                 for (int i = 0; i < n && ItemsLegend != null && i < ItemsLegend.Length; i++)
                     if (ItemsLegend[i] != null)
-                        Text(g, ItemsLegend[i], lf, tb, links + (i + 0.5F) * fach, unten + 2, false, labelsGedreht);
+                        Beschriften(g, ItemsLegend[i], lf, tb, links + (i + 0.5F) * fach, unten + 2, false, labelsGedreht);
                 // series legend: a coloured square and the name per series
                 float lx = links;
                 for (int k = 0; SeriesLegend != null && k < SeriesLegend.Length; k++)
@@ -453,9 +453,9 @@ namespace Super2d3dGraphLibrary
                 min = YAxisScaleMinimum;
                 max = YAxisScaleMaximum;
             }
-            float links = MarginLeft + 10, rechts = Width - MarginRight - 10;
+            float links = MarginLeft + 15, rechts = Width - MarginRight - 15;
             float hoehe = (Height - MarginBottom - oben) / werte.Count;
-            Font zf = new Font(ValuesFont ?? Font, FontStyle.Bold), sf = YAxisValuesFont ?? Font;
+            Font zf = new Font((ValuesFont ?? Font).FontFamily, 2 * (ValuesFont ?? Font).Size, FontStyle.Bold), sf = YAxisValuesFont ?? Font;
             Func<double, float> X = v => links + (float)((Math.Max(min, Math.Min(max, v)) - min) / (max - min)) * (rechts - links);
             using (Brush tb = new SolidBrush(Color.Black))
             using (Brush skala = new SolidBrush(yAxisColor))
@@ -464,9 +464,9 @@ namespace Super2d3dGraphLibrary
                 {
                     double v = Wert(werte[i]);
                     string format = GaugesNumericFormat != null && GaugesNumericFormat.Length > 0 ? GaugesNumericFormat[Math.Min(i, GaugesNumericFormat.Length - 1)] : "N";
-                    float y = oben + i * hoehe + zf.Height + 4;
-                    float streifen = Math.Max(12, Math.Min(40, hoehe - zf.Height - 2 * sf.Height - 10));
-                    if (!double.IsNaN(v)) Text(g, v.ToString(format), zf, tb, (links + rechts) / 2, y - 2, true, false);
+                    float streifen = Math.Max(12, Math.Min(60, hoehe - zf.Height - sf.Height - 20));
+                    float y = oben + i * hoehe + (hoehe + zf.Height - streifen - sf.Height) / 2;
+                    if (!double.IsNaN(v)) Beschriften(g, v.ToString(format), zf, tb, (links + rechts) / 2, y - 2, true, false);
                     // the range bands
                     ArrayList baender = GaugeRangeColors != null && GaugeRangeColors.Length > 0 ? GaugeRangeColors[Math.Min(i, GaugeRangeColors.Length - 1)] : null;
                     for (int b = 0; baender != null && b < baender.Count; b++)
@@ -491,7 +491,7 @@ namespace Super2d3dGraphLibrary
                     {
                         double tw = min + (max - min) * t / teile;
                         g.DrawLine(skalaStift, X(tw), y + streifen, X(tw), y + streifen + 4);
-                        if (t % 2 == 0) Text(g, tw.ToString(YAxisNumericFormat ?? "N"), sf, skala, X(tw), y + streifen + 5, false, false);
+                        if (t % 2 == 0) Beschriften(g, tw.ToString(YAxisNumericFormat ?? "N"), sf, skala, X(tw), y + streifen + 5, false, false);
                     }
                 }
             zf.Dispose();
