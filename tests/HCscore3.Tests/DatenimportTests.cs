@@ -47,7 +47,7 @@ namespace HCscore3.Tests
         public void ImportLegtTabelleMitZeilenSchluesselUndTypenAn()
         {
             string db = TestUtil.NeueDatenbank();
-            string xlsx = Path.Combine(Path.GetDirectoryName(typeof(DatenimportTests).Assembly.Location), "data", "Mitarbeiter.xlsx");
+            string xlsx = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "Mitarbeiter.xlsx");
             var d = new Datenimport(new mainwindow(), new List<string> { "HCscore3" }, db, "", false);
             d.Show();
             Assert.Empty(Bedienen(d, () => TestUtil.Call(d, "bDateiSuchen_Click", null, EventArgs.Empty), xlsx));
@@ -69,7 +69,12 @@ namespace HCscore3.Tests
 
             Assert.Equal(12L, TestUtil.Sql(db, "SELECT COUNT(*) FROM Mitarbeiter"));
             Assert.Equal(1L, TestUtil.Sql(db, "SELECT pk FROM pragma_table_info('Mitarbeiter') WHERE name = 'PersNr'"));
-            // TODO: Typen über die Verbindung des Programms zurücklesen
+            // zurückgelesen wie die OleDb-Ersatzschicht des Programms liest
+            var t = new DataTable();
+            using (var a = new Mono.Data.Sqlite.SqliteDataAdapter("SELECT * FROM Mitarbeiter", "Data Source=" + db)) a.Fill(t);
+            Assert.Equal(typeof(DateTime), t.Columns["Geburtsdatum"].DataType);
+            Assert.Equal(typeof(string), t.Columns["Name"].DataType);
+            Assert.Equal(new DateTime(1961, 3, 14), t.Rows[0]["Geburtsdatum"]);
         }
     }
 }
