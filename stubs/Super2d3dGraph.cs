@@ -472,7 +472,7 @@ namespace Super2d3dGraphLibrary
                     for (int b = 0; baender != null && b < baender.Count; b++)
                     {
                         object[] band = baender[b] as object[];
-                        if (band == null || band.Length < 3 || !(band[2] is Color)) continue;
+                        if (band == null || band.Length < 3 || !(band[2] is Color) || double.IsNaN(Wert(band[0])) || double.IsNaN(Wert(band[1]))) continue;
                         float x1 = X(Wert(band[0])), x2 = X(Wert(band[1]));
                         using (Brush bb = new SolidBrush((Color)band[2]))
                             g.FillRectangle(bb, Math.Min(x1, x2), y, Math.Abs(x2 - x1), streifen);
