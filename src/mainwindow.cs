@@ -1114,6 +1114,7 @@ namespace HCscore3
                     }
 
                     Knoteneigenschaften Knoten = new Knoteneigenschaften(this, Knotenname, anzeige);
+                    Knotenliste.Clear();
                     if (Knoten.ShowDialog() == DialogResult.OK)
                     {
                         if (Knoten.Vererben)
