@@ -56,7 +56,7 @@ namespace HCscore3
             // strings are what ChangeDataColumnDataType passes to Type.GetType.
             Spalten.Columns.Add("SName");
             Spalten.Columns.Add("STyp");
-            Spalten.Columns.Add("SSchluessel");
+            Spalten.Columns.Add("SSchluessel", typeof(Boolean));
             STyp.Items.Add("System.Double");
             STyp.Items.Add("System.String");
             STyp.Items.Add("System.DateTime");
@@ -224,9 +224,8 @@ namespace HCscore3
                     // serves as the key into Daten.Columns.
                     myRow["SName"] = col;
                     myRow["STyp"] = coltype;
-                    // The Spalten columns are typed String by default, so the checkbox state is
-                    // held as "True"/"False" text, and SchluesselErmitteln compares against
-                    // "True".
+                    // SSchluessel is typed Boolean, since Mono's checkbox cell shows and toggles
+                    // only bool values; SchluesselErmitteln compares its text against "True".
                     myRow["SSchluessel"] = false;
                     Spalten.Rows.Add(myRow);
                 }

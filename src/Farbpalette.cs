@@ -32,7 +32,7 @@ namespace HCscore3
         private void FarbeAnzeigen(Button bFarbe, Color Farbe)
         {
             bFarbe.BackColor = Farbe;
-            bFarbe.ForeColor = Farbe.GetBrightness() < 0.5 ? Color.White : Color.Black;
+            bFarbe.ForeColor = Farbe.R * 299 + Farbe.G * 587 + Farbe.B * 114 < 128000 ? Color.White : Color.Black;
         }
 
         private void bFarbe_Click(object sender, EventArgs e)

@@ -56,8 +56,19 @@ namespace HCscore3.Tests
             Assert.Equal("Mitarbeiter", tName.Text);
             Assert.False(bImport.Enabled);
 
-            // PersNr als Schlüssel ankreuzen; ein vorhandener Tabellenname sperrt den Import wieder
-            TestUtil.Get<DataGridView>(d, "dgvSpalten").Rows[0].Cells[2].Value = true;
+            // Klick in die Schlüsselspalte, dann in eine andere Zelle (erst dann übernimmt Mono den Wert)
+            var dgv = TestUtil.Get<DataGridView>(d, "dgvSpalten");
+            Action<int> klick = zeile =>
+            {
+                dgv.CurrentCell = dgv.Rows[zeile].Cells[2];
+                TestUtil.Call(dgv, "OnCellContentClick", new DataGridViewCellEventArgs(2, zeile));
+                dgv.CurrentCell = dgv.Rows[zeile].Cells[0];
+            };
+            // Name versehentlich angekreuzt und wieder abgewählt, dann PersNr als Schlüssel;
+            // ein vorhandener Tabellenname sperrt den Import wieder
+            klick(1);
+            klick(1);
+            klick(0);
             Assert.True(bImport.Enabled);
             tName.Text = "HCscore3";
             Assert.False(bImport.Enabled);
