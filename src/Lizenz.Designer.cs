@@ -43,7 +43,7 @@ namespace HCscore3
             this.tLizenz.ReadOnly = true;
             this.tLizenz.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.tLizenz.Size = new System.Drawing.Size(360, 160);
-            this.tLizenz.TabIndex = 0;
+            this.tLizenz.TabIndex = 1;
             // 
             // bOK
             // 
@@ -52,7 +52,7 @@ namespace HCscore3
             this.bOK.Location = new System.Drawing.Point(297, 181);
             this.bOK.Name = "bOK";
             this.bOK.Size = new System.Drawing.Size(75, 23);
-            this.bOK.TabIndex = 1;
+            this.bOK.TabIndex = 0;
             this.bOK.Text = "OK";
             this.bOK.UseVisualStyleBackColor = true;
             // 
