@@ -76,7 +76,6 @@ namespace HCscore3
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "HCscore³";
             this.TopMost = true;
-            this.Shown += new System.EventHandler(this.SplashScreen_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -30,11 +30,17 @@ namespace HCscore3
         }
 
         /// <summary>
-        /// Zeichnet den Startbildschirm sofort, da das Hauptfenster währenddessen lädt.
+        /// Zeigt den Startbildschirm und zeichnet ihn sofort, da das Hauptfenster währenddessen lädt und
+        /// keine Ereignisse abarbeitet; das Fenster wird erst einige Millisekunden nach dem Anzeigen gezeichnet.
         /// </summary>
-        private void SplashScreen_Shown(object sender, EventArgs e)
+        public new void Show()
         {
-            Refresh();
+            base.Show();
+            for (int i = 0; i < 10; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
     }
 }

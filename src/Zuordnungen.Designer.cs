@@ -200,7 +200,7 @@ namespace HCscore3
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Zuordnungen";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Zuordnungen";
             this.Shown += new System.EventHandler(this.Zuordnungen_Shown);
             this.ResumeLayout(false);
