@@ -80,7 +80,7 @@ namespace System.Data.OleDb
             if (State != ConnectionState.Open) throw new InvalidOperationException("Die Verbindung ist nicht geöffnet.");
         }
 
-        // "Tables" {catalog, schema, table, type} with TABLE_NAME third; "Columns" {catalog, schema, table, column}.
+        // "Tables" {catalog, schema, table, type} with TABLE_NAME third; "Columns" {catalog, schema, table}, in column order.
         public DataTable GetSchema(string collectionName, string[] restrictionValues)
         {
             if (string.Equals(collectionName, "Tables", StringComparison.OrdinalIgnoreCase)) return Tabellen(restrictionValues);
@@ -98,9 +98,7 @@ namespace System.Data.OleDb
                     using (var cmd = new SqliteCommand("PRAGMA table_info(\"" + name.Replace("\"", "\"\"") + "\");", Db))
                     using (var r = cmd.ExecuteReader())
                         while (r.Read()) spalten.Add(r["name"].ToString());
-                for (int i = 0; i < spalten.Count; i++)
-                    if (Einschraenkung(restrictionValues, 3) == null || Einschraenkung(restrictionValues, 3) == spalten[i])
-                        t.Rows.Add(null, null, name, spalten[i], i + 1);
+                for (int i = 0; i < spalten.Count; i++) t.Rows.Add(null, null, name, spalten[i], i + 1);
             }
             return t;
         }
@@ -217,7 +215,7 @@ namespace System.Data.OleDb
         public int ExecuteNonQuery()
         {
             // SQLite's TEXT columns take any length, so widening a column has nothing to do.
-            if (Regex.IsMatch(CommandText ?? string.Empty, @"^\s*ALTER\s+TABLE\s.*\sALTER\s+COLUMN\s", RegexOptions.IgnoreCase | RegexOptions.Singleline)) { Sqlite(c => 0); return 0; }
+            if (Regex.IsMatch(CommandText ?? string.Empty, @"^\s*ALTER\s+TABLE\s.*\sALTER\s+COLUMN\s", RegexOptions.IgnoreCase | RegexOptions.Singleline)) return Sqlite(c => 0);
             return Sqlite(c => c.ExecuteNonQuery());
         }
 
