@@ -967,7 +967,8 @@ namespace HCscore3
 
                 if (cDarstellung.Text == "Anzahl Mitarbeiter" || cDarstellung.Text == "GAP Darstellung")
                 {
-                    cKriterien.DataSource = Typenliste;
+                    // Only the filled entries: Mono refuses the null padding of the array.
+                    cKriterien.DataSource = Array.FindAll(Typenliste, s => s != null);
                 }
                 else
                 {
@@ -1518,6 +1519,7 @@ namespace HCscore3
             this.super2d3dGraph1.ZoomMode = Super2d3dGraphLibrary.ZOOM_MODE.X_AND_Y;
             this.super2d3dGraph1.ZoomOffsetX = 0F;
             this.super2d3dGraph1.ZoomOffsetY = 0F;
+            this.super2d3dGraph1.AfterPaint += new Super2d3dGraphLibrary.Super2d3dGraph.AfterPaintEventHandler(this.super2d3dGraph1_AfterPaint);
             // 
             // Grafik
             // 

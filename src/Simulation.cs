@@ -51,9 +51,10 @@ namespace HCscore3
             InitializeComponent();
             mainWin = mymainWin;
             // Moves the date to the first of the current month: on the 17th, 16 days are
-            // subtracted.
+            // subtracted. The end date is set first, so the start never lies after the
+            // designer's end date.
+            this.dEndDatum.Value = DateTime.Today.AddDays(DateTime.Today.Day * -1 + 1).AddYears(10);  //Das Enddatum auf 10 Jahre nach dem Starttermin setzen
             this.dStartDatum.Value = DateTime.Today.AddDays(DateTime.Today.Day * -1 + 1);   //Das Startdatum auf den ersten Tag des aktuellen Monats setzen
-            this.dEndDatum.Value = this.dStartDatum.Value.AddYears(10);                     //Das Enddatum auf 10 Jahre nach dem Starttermin setzen
 
             try
             {
@@ -1188,6 +1189,11 @@ namespace HCscore3
                     string spaltenname = string.Empty;
 
                     aktdatum = this.dPersonalentwicklung[0, Zeile].Value.ToString();
+                    // The cell holds "bis 30.11.2026" or "01.12.2026-30.11.2027"; the leavers carry
+                    // the interval date, the day after the range.
+                    DateTime Bereichsende;
+                    if (DateTime.TryParse(aktdatum.Split(' ', '-').Last(), out Bereichsende))
+                        aktdatum = Bereichsende.AddDays(1).ToShortDateString();
                     spaltenname = this.dPersonalentwicklung[Spalte, Zeile].OwningColumn.HeaderText;
 
                     // Only the "Enddatum" header and the ATZ and retirement columns open a list;
@@ -2173,7 +2179,8 @@ namespace HCscore3
             }
             if (this.cKnotenZusammenfassen.Checked && this.cKriterienZusammenfassen.Checked)
             {
-                SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Anzahl");
+                SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Anzahl Beginn");
+                SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Anzahl Ende");
                 SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Abgänge Verrentung");
                 SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Abgänge ATZ");
                 SpaltenZusammenfassenNachKriteriumUndKnoten(this.zusammengefassteBeschaeftigte, "Abgänge befristet");
@@ -2184,7 +2191,8 @@ namespace HCscore3
             }
             else if (this.cKnotenZusammenfassen.Checked)
             {
-                SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Anzahl");
+                SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Anzahl Beginn");
+                SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Anzahl Ende");
                 SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Abgänge Verrentung");
                 SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Abgänge ATZ");
                 SpaltenZusammenfassenNachKnoten(this.zusammengefassteBeschaeftigte, "Abgänge befristet");
@@ -2204,7 +2212,8 @@ namespace HCscore3
                     this.zusammengefassteBeschaeftigte.Columns["Ersatzbedarf"].ColumnName = "Ersatzbedarf 1";
                 if (this.zusammengefassteBeschaeftigte.Columns.Contains("Entlassungen"))
                     this.zusammengefassteBeschaeftigte.Columns["Entlassungen"].ColumnName = "Entlassungen 1";
-                SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Anzahl");
+                SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Anzahl Beginn");
+                SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Anzahl Ende");
                 SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Abgänge Verrentung");
                 SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Abgänge ATZ");
                 SpaltenZusammenfassenNachKriterium(this.zusammengefassteBeschaeftigte, "Abgänge befristet");
