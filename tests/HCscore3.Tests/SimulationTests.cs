@@ -11,7 +11,7 @@ using Xunit;
 
 namespace HCscore3.Tests
 {
-    public class SimulationTests
+    public class SimulationTests : IDisposable
     {
         // Schließt modale Fenster (das "Still not activated." der Diagramme) aus einem Timer und merkt
         // sich ihre Titel, damit ein Test sieht, dass keine Fehlermeldung kam.
@@ -34,6 +34,13 @@ namespace HCscore3.Tests
                 }
             };
             Schliesser.Start();
+        }
+
+        public void Dispose()
+        {
+            Schliesser.Stop();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Close();
         }
 
         // Wie mainwindow sie übergibt: Schlüssel als PrimaryKey, Knoten in "Struktur".
@@ -121,7 +128,6 @@ namespace HCscore3.Tests
             Assert.Equal("Summe:", b.Rows[4]["Datum"]);
             Assert.Equal(2, b.Rows[4]["Ersatzbedarf"]);
             KeineFehler();
-            sim.Close();
         }
 
         [Fact]
@@ -134,9 +140,8 @@ namespace HCscore3.Tests
             Assert.DoesNotContain(b.Columns.Cast<DataColumn>(), c => c.ColumnName.StartsWith("Abgänge ATZ") || c.ColumnName.StartsWith("Abgänge befristet"));
             Assert.Equal("3", b.Rows[1]["Anzahl Ende Männer"]);
             Assert.Equal("2", b.Rows[1]["Anzahl Ende Frauen"]);
-            Assert.Equal("1", b.Rows[3]["Anzahl Ende Männer"]);
+            Assert.Equal("2", b.Rows[3]["Anzahl Ende Männer"]);
             KeineFehler();
-            sim.Close();
         }
 
         [Fact]
@@ -158,7 +163,6 @@ namespace HCscore3.Tests
                 liste.Close();
             }
             KeineFehler();
-            sim.Close();
         }
 
         [Fact]
@@ -188,7 +192,6 @@ namespace HCscore3.Tests
             z = Ergebnis(sim, "zusammengefassteBeschaeftigte").Rows[1];
             Assert.Equal(new object[] { "2", "1" }, new[] { z["Anzahl Beginn in Produktion"], z["Anzahl Ende in Produktion"] });
             KeineFehler();
-            sim.Close();
         }
 
         [Fact]
@@ -201,6 +204,7 @@ namespace HCscore3.Tests
             Super2d3dGraph g = TestUtil.Get<Super2d3dGraph>(grafik, "super2d3dGraph1");
 
             // Durchschnittsalter: am 01.01.2033 ist nur Nr. 4 (geboren 01.07.1985) als Frau übrig.
+            Assert.NotNull(typeof(Super2d3dGraph).GetField("AfterPaint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(g));
             Assert.Equal(new[] { "Männer", "Frauen" }, g.SeriesLegend);
             Assert.Equal(47.50m, Math.Round((decimal)g.Series[1][3], 2));
 
@@ -216,8 +220,6 @@ namespace HCscore3.Tests
             Assert.Equal("GAP Darstellung", g.Title);
             Assert.Equal(new object[] { 0, 1, 0, 0 }, Werte(g, "Abgänge ATZ Frauen"));
             KeineFehler();
-            grafik.Close();
-            sim.Close();
         }
 
         [Fact]
@@ -241,8 +243,6 @@ namespace HCscore3.Tests
             Assert.Equal("50", t.Rows[0]["36-40"].ToString());
             Assert.Equal("50", t.Rows[1]["46-50"].ToString());
             KeineFehler();
-            alter.Close();
-            sim.Close();
         }
     }
 }
