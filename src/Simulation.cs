@@ -2578,7 +2578,9 @@ namespace HCscore3
         {            
             this.dontRunHandler = true;
             this.cIntervall.SelectedItem = "jährlich";
-            this.cKriterium.SelectedItem = "Geschlecht";
+            // Mono moves the selection away when no column is named so; .NET keeps the gender column.
+            if (this.cKriterium.Items.Contains("Geschlecht"))
+                this.cKriterium.SelectedItem = "Geschlecht";
             this.dontRunHandler = false;
         }
     }

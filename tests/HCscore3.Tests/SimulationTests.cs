@@ -71,9 +71,9 @@ namespace HCscore3.Tests
             return t;
         }
 
-        Simulation Starten(DataTable t, string atz = "ATZ", string befristet = "Vertragsende")
+        Simulation Starten(DataTable t, string atz = "ATZ", string befristet = "Vertragsende", string geschlecht = "Geschlecht")
         {
-            var sim = new Simulation(Haupt, "Alles", t, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList(), "Geschlecht", "Geburtsdatum", atz, befristet, "PersNr", 20);
+            var sim = new Simulation(Haupt, "Alles", t, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList(), geschlecht, "Geburtsdatum", atz, befristet, "PersNr", 20);
             sim.Show();
             Application.DoEvents();
             TestUtil.Get<DateTimePicker>(sim, "dEndDatum").Value = new DateTime(2033, 1, 1);
@@ -133,14 +133,17 @@ namespace HCscore3.Tests
         [Fact]
         public void Berechnen_StrichSpaltenBleibenAussen()
         {
-            Simulation sim = Starten(Tabelle(false), "-", "-");
+            // Die Geschlechtsspalte heißt hier anders: sie bleibt Kriterium, ihre Werte bleiben M und W.
+            DataTable t = Tabelle(false);
+            t.Columns["Geschlecht"].ColumnName = "Sex";
+            Simulation sim = Starten(t, "-", "-", "Sex");
             Berechnen(sim);
 
             DataTable b = Ergebnis(sim);
             Assert.DoesNotContain(b.Columns.Cast<DataColumn>(), c => c.ColumnName.StartsWith("Abgänge ATZ") || c.ColumnName.StartsWith("Abgänge befristet"));
-            Assert.Equal("3", b.Rows[1]["Anzahl Ende Männer"]);
-            Assert.Equal("2", b.Rows[1]["Anzahl Ende Frauen"]);
-            Assert.Equal("2", b.Rows[3]["Anzahl Ende Männer"]);
+            Assert.Equal("3", b.Rows[1]["Anzahl Ende M"]);
+            Assert.Equal("2", b.Rows[1]["Anzahl Ende W"]);
+            Assert.Equal("2", b.Rows[3]["Anzahl Ende M"]);
             KeineFehler();
         }
 
@@ -191,6 +194,30 @@ namespace HCscore3.Tests
             TestUtil.Get<CheckBox>(sim, "cKnotenZusammenfassen").Checked = false;
             z = Ergebnis(sim, "zusammengefassteBeschaeftigte").Rows[1];
             Assert.Equal(new object[] { "2", "1" }, new[] { z["Anzahl Beginn in Produktion"], z["Anzahl Ende in Produktion"] });
+            KeineFehler();
+        }
+
+        [Fact]
+        public void Kriterium_Intervall_Transponieren()
+        {
+            Haupt.Demoversion = false;
+            Simulation sim = Starten(Tabelle());
+            TestUtil.Get<ComboBox>(sim, "cKriterium").SelectedItem = "Struktur";
+            TestUtil.Get<ComboBox>(sim, "cIntervall").SelectedItem = "halbjährlich";
+            Berechnen(sim);
+
+            DataTable b = Ergebnis(sim);
+            Assert.Equal(8, b.Rows.Count);
+            Assert.Equal("01.01.2030-30.06.2030", b.Rows[1]["Datum"]);
+            Assert.Equal(new object[] { -1, -1, "1" }, new[] { b.Rows[1]["Abgänge ATZ Verwaltung"], b.Rows[1]["Abgänge befristet Produktion"], b.Rows[1]["Anzahl Ende Produktion"] });
+
+            TestUtil.Get<CheckBox>(sim, "cTabelleTransponieren").Checked = true;
+            DataGridView grid = TestUtil.Get<DataGridView>(sim, "dPersonalentwicklung");
+            DataRow z = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Single(r => r[0].ToString() == "Abgänge ATZ Verwaltung");
+            Assert.Equal("-1", z["01.01.2030-30.06.2030"]);
+            // Transponiert steht kein Datum in der ersten Spalte: der Doppelklick öffnet nichts.
+            TestUtil.Call(sim, "dPersonalentwicklung_CellDoubleClick", grid, new DataGridViewCellEventArgs(2, 1));
+            Assert.Empty(Application.OpenForms.OfType<Ergebnisliste>());
             KeineFehler();
         }
 
