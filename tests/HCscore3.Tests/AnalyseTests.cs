@@ -49,13 +49,16 @@ namespace HCscore3.Tests
         {
             TreeView baum = TestUtil.Get<TreeView>(mw, "tvBaum");
             baum.SelectedNode = baum.Nodes.Find(knoten, true)[0];
+            // wie ein Klick auf den Knoten (ohne Fensterhandle löst Mono AfterSelect nicht aus)
+            TestUtil.Call(mw, "tvDienstarten_AfterSelect", baum, new TreeViewEventArgs(baum.SelectedNode));
         }
 
         // Führt aktion aus und läuft, bis fertig() gilt. Ein Timer schließt jede MessageBox (ihr Text
-        // wird zurückgegeben) und reicht andere offene Fenster an beiForm.
+        // wird zurückgegeben) und reicht andere sichtbare Fenster an beiForm.
         static List<string> Treiben(Action aktion, Func<bool> fertig, Action<Form> beiForm = null)
         {
             var meldungen = new List<string>();
+            bool belegt = false;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
@@ -67,9 +70,12 @@ namespace HCscore3.Tests
                         meldungen.Add(feld != null ? (string)feld.GetValue(f) : f.Text);
                         f.Close();
                     }
-                    else if (beiForm != null && f.Visible)
+                    else if (beiForm != null && f.Visible && !belegt)
                     {
-                        beiForm(f);
+                        // außerhalb des Tick-Handlers, denn Mono ruft einen Timer nicht erneut auf,
+                        // solange sein Tick läuft (eine MessageBox darin bliebe offen)
+                        belegt = true;
+                        f.BeginInvoke(new Action(() => { try { beiForm(f); } finally { belegt = false; } }));
                     }
                 }
             };
@@ -100,6 +106,12 @@ namespace HCscore3.Tests
         static void AlleSchliessen()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); }
+        }
+
+        // Felder, die Kennzahlen von Kennzahlenvergleich erbt
+        static T Geerbt<T>(Kennzahlen k, string name)
+        {
+            return (T)typeof(Kennzahlenvergleich).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(k);
         }
 
         static double Zahl(object wert)
@@ -133,11 +145,15 @@ namespace HCscore3.Tests
         {
             mainwindow mw = Hauptfenster();
             DataTable k = null;
+            bool leerAbgelehnt = false;
             List<string> meldungen = Treiben(() => TestUtil.Call(mw, "KennzahlenvergleichToolStripMenuItem_Click", null, EventArgs.Empty),
                 () => Offen<Kennzahlenvergleich>() != null && (k = TestUtil.Get<DataTable>(Offen<Kennzahlenvergleich>(), "Kennzahlentabelle")).Rows.Count == 2,
                 f =>
                 {
                     if (!(f is KnotenAuswaehlen)) return;
+                    // OK ohne Auswahl wird abgelehnt, der Dialog bleibt offen.
+                    TestUtil.Get<Button>(f, "bOK").PerformClick();
+                    leerAbgelehnt = f.Visible;
                     TreeView baum = TestUtil.Get<TreeView>(f, "tvBaum");
                     foreach (string knoten in new[] { "A", "B" })
                     {
@@ -146,6 +162,8 @@ namespace HCscore3.Tests
                     }
                     TestUtil.Get<Button>(f, "bOK").PerformClick();
                 });
+            Assert.True(leerAbgelehnt);
+            Assert.Contains("Sie haben noch keine Elemente für den Vergleich ausgewählt.", meldungen);
             Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler"));
             Assert.Equal(new object[] { "A", 3, "50,00%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
                 k.Rows[0].ItemArray.Where((w, i) => i != 3));
@@ -163,14 +181,14 @@ namespace HCscore3.Tests
             Waehle(mw, "A");
             DataTable k = null;
             Treiben(() => TestUtil.Call(mw, "basiskennzahlenIndizesToolStripMenuItem_Click", null, EventArgs.Empty),
-                () => Offen<Kennzahlen>() != null && (k = TestUtil.Get<DataTable>(Offen<Kennzahlen>(), "Kennzahlentabelle")).Rows.Count == 1);
+                () => Offen<Kennzahlen>() != null && (k = Geerbt<DataTable>(Offen<Kennzahlen>(), "Kennzahlentabelle")).Rows.Count == 1);
             Assert.Equal("Basiskennzahlen & Indizes für A", Offen<Kennzahlen>().Text);
             Assert.Equal(new object[] { "A", 3, "100,00%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
                 k.Rows[0].ItemArray.Where((w, i) => i != 3));
             Assert.Equal(25.83, Zahl(k.Rows[0]["Durchschnittsalter"]), 1);
             // Die nächste Auswertung leert die übergebene Tabelle; das Fenster behält seine Daten.
             TestUtil.Get<DataTable>(mw, "gewaehlteDaten").Clear();
-            Assert.Equal(3, TestUtil.Get<DataTable[]>(Offen<Kennzahlen>(), "Vergleichstabellen")[0].Rows.Count);
+            Assert.Equal(3, Geerbt<DataTable[]>(Offen<Kennzahlen>(), "Vergleichstabellen")[0].Rows.Count);
             AlleSchliessen();
         }
 
