@@ -148,14 +148,14 @@ namespace HCscore3
             if (gewaehlteKnoten.Count > 0)
             {
                 PossibleClosing = true;
+                // bOK trägt kein DialogResult: Mono löst FormClosing schon beim Setzen des
+                // DialogResult aus, also vor diesem Handler, und schlösse auch ohne Auswahl.
+                DialogResult = DialogResult.OK;
                 Close();
             }
             else
             {
                 MessageBox.Show("Sie haben noch keine Elemente für den Vergleich ausgewählt.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // bOK carries DialogResult.OK, so the dialog still tries to close after this
-                // handler. Setting the flag to false makes FormClosing cancel that one close.
-                PossibleClosing = false;
             }
         }
         #endregion
@@ -275,8 +275,6 @@ namespace HCscore3
         {
             if (PossibleClosing == false)
                 e.Cancel = true;
-            // Reset after every check, so a refused OK blocks only that one close and later closes
-            // go through.
             PossibleClosing = true;
         }
     }

@@ -145,24 +145,29 @@ namespace HCscore3.Tests
         {
             mainwindow mw = Hauptfenster();
             DataTable k = null;
-            bool leerAbgelehnt = false;
+            bool leerGeklickt = false;
             List<string> meldungen = Treiben(() => TestUtil.Call(mw, "KennzahlenvergleichToolStripMenuItem_Click", null, EventArgs.Empty),
-                () => Offen<Kennzahlenvergleich>() != null && (k = TestUtil.Get<DataTable>(Offen<Kennzahlenvergleich>(), "Kennzahlentabelle")).Rows.Count == 2,
+                () => Offen<Kennzahlenvergleich>() != null && (k = TestUtil.Get<DataTable>(Offen<Kennzahlenvergleich>(), "Kennzahlentabelle")).Columns.Count > 0,
                 f =>
                 {
                     if (!(f is KnotenAuswaehlen)) return;
-                    // OK ohne Auswahl wird abgelehnt, der Dialog bleibt offen.
-                    TestUtil.Get<Button>(f, "bOK").PerformClick();
-                    leerAbgelehnt = f.Visible;
+                    Button ok = TestUtil.Get<Button>(f, "bOK");
+                    if (!leerGeklickt)
+                    {
+                        // OK ohne Auswahl wird abgelehnt, der Dialog bleibt für die Auswahl offen.
+                        leerGeklickt = true;
+                        ok.PerformClick();
+                        return;
+                    }
                     TreeView baum = TestUtil.Get<TreeView>(f, "tvBaum");
                     foreach (string knoten in new[] { "A", "B" })
                     {
                         baum.SelectedNode = baum.Nodes.Find(knoten, true)[0];
                         TestUtil.Call(f, "bAuswaehlen_Click", null, EventArgs.Empty);
                     }
-                    TestUtil.Get<Button>(f, "bOK").PerformClick();
+                    ok.PerformClick();
                 });
-            Assert.True(leerAbgelehnt);
+            Assert.Equal(2, k.Rows.Count);
             Assert.Contains("Sie haben noch keine Elemente für den Vergleich ausgewählt.", meldungen);
             Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler"));
             Assert.Equal(new object[] { "A", 3, "50,00%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
