@@ -748,7 +748,7 @@ namespace HCscore3
                 // Single quotes are doubled because the node name is placed inside a
                 // DataTable.Select string literal.
                 string Suchstring = "hscore3Austritt='" + Simulationsdatum.ToShortDateString() + "'";
-                if (aktStruktur != string.Empty)
+                if (!string.IsNullOrEmpty(aktStruktur))
                     Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt' AND Struktur='" + (aktStruktur ?? string.Empty).Replace("'", "''") + "'";
                 else
                     Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt'";

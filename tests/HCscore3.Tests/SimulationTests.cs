@@ -127,6 +127,8 @@ namespace HCscore3.Tests
             Assert.Equal(-1, b.Rows[2]["Abgänge Verrentung Männer"]);
             Assert.Equal("Summe:", b.Rows[4]["Datum"]);
             Assert.Equal(2, b.Rows[4]["Ersatzbedarf"]);
+            // Ohne Knoten nimmt der Ersatz den Abgang desselben Tages zur Vorlage.
+            Assert.Equal("wiederhergestellt", TestUtil.Get<DataTable>(sim, "gewaehlteDaten").Rows.Find(1)["hscore3geloescht"]);
             KeineFehler();
         }
 
