@@ -1478,6 +1478,7 @@ namespace HCscore3
         {
             try 
             {
+                dgvPersonen.EndEdit();
                 ZielWaehlen Zielformular = new ZielWaehlen(this, tvBaum);
                 DialogResult OK = Zielformular.ShowDialog();
                 if (OK == DialogResult.OK)

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -158,8 +157,10 @@ namespace HCscore3.Tests
             var mw = MitBaum();
             Auswaehlen(mw, "Einkauf");
             var dgv = TestUtil.Get<DataGridView>(mw, "dgvPersonen");
-            dgv.ClearSelection();
-            dgv.Rows[0].Selected = true;
+            // wie nach einem Klick in die markierte Zeile: eine Zelle wird bearbeitet
+            dgv.CurrentCell = dgv.Rows[0].Cells["Name"];
+            dgv.BeginEdit(true);
+            int PersNr = Convert.ToInt32(dgv.Rows[0].Cells["PersNr"].Value);
             Dialoge(f =>
             {
                 var Baum = TestUtil.Get<TreeView>(f, "tvBaum");
@@ -167,7 +168,10 @@ namespace HCscore3.Tests
                 TestUtil.Get<Button>(f, "bOK").PerformClick();
             });
             TestUtil.Call(mw, "markierteEinträgeVerschiebenToolStripMenuItem_Click", mw, EventArgs.Empty);
-            Assert.Equal(new[] { "Einkauf", "Vertrieb" }, new[] { StrukturVon(mw, 1), StrukturVon(mw, 2) }.OrderBy(s => s));
+            Assert.Equal("Vertrieb", StrukturVon(mw, PersNr));
+            Assert.Equal("Einkauf", StrukturVon(mw, 3 - PersNr));
+            var Daten = TestUtil.Get<DataSet>(mw, "ds").Tables["Daten"];
+            Assert.Equal(new[] { "Anna", "Bernd" }, new[] { Daten.Rows.Find(1)["Name"], Daten.Rows.Find(2)["Name"] });
         }
 
         [Fact]
