@@ -47,7 +47,6 @@ namespace HCscore3
             // bOK
             // 
             this.bOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.bOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.bOK.Location = new System.Drawing.Point(116, 338);
             this.bOK.Name = "bOK";
             this.bOK.Size = new System.Drawing.Size(75, 23);
@@ -84,7 +83,6 @@ namespace HCscore3
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Ziel wählen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ZielWaehlen_FormClosing);
             this.ResumeLayout(false);
 
         }

@@ -13,7 +13,6 @@ namespace HCscore3
         /// Der gewählte Knoten (aus der Kopie des Baums); nach OK nie null.
         /// </summary>
         public TreeNode gewaehltesZiel;
-        private bool PossibleClosing = true;
 
         /// <summary>
         /// Dialog für die Auswahl des Zielknotens.
@@ -55,24 +54,13 @@ namespace HCscore3
             if (tvBaum.SelectedNode != null)
             {
                 gewaehltesZiel = tvBaum.SelectedNode;
-                PossibleClosing = true;
+                // bOK trägt kein DialogResult, damit der Dialog ohne Auswahl offen bleibt.
+                DialogResult = DialogResult.OK;
             }
             else
             {
                 MessageBox.Show("Sie haben noch keinen Zielknoten ausgewählt.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // bOK trägt DialogResult.OK; FormClosing bricht dieses eine Schließen ab.
-                PossibleClosing = false;
             }
-        }
-
-        /// <summary>
-        /// Nur schließen, wenn ein Ziel gewählt wurde oder der Dialog abgebrochen wird.
-        /// </summary>
-        private void ZielWaehlen_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (PossibleClosing == false)
-                e.Cancel = true;
-            PossibleClosing = true;
         }
     }
 }
