@@ -1,4 +1,5 @@
-// Die Baumansicht: Struktur wählen, Knoten filtern, speichern/öffnen, entfernen, Einträge verschieben.
+// Die Baumansicht: Struktur wählen, Knoten filtern, speichern/öffnen, entfernen, Einträge verschieben,
+// und hinter der Lizenzprüfung Neuer Knoten, Umbenennen, Knoteneigenschaften.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -22,6 +23,7 @@ namespace HCscore3.Tests
             TestUtil.Set(mw, "aktuelleTabelle", "Personal");
             TestUtil.Set(mw, "Key", "PersNr");
             TestUtil.Call(mw, "DatenLaden");
+            // das Raster bekommt ein Handle wie im gezeigten Fenster (für die Zellbearbeitung)
             var unused = TestUtil.Get<DataGridView>(mw, "dgvPersonen").Handle;
             return mw;
         }
