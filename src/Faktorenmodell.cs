@@ -120,11 +120,9 @@ namespace HCscore3
             {
                 foreach (double i in AlterArray)
                 {
-                    // Both bounds are inclusive, but the ages are fractional years, so an age
-                    // between two integer bounds falls in no range. For example, 10957 days /
-                    // 365.25 = 29.999 years is counted neither in 0–29 nor in 30–60, yet it still
-                    // counts in AlterTotal.Count.
-                    if (i >= unten && i <= oben)
+                    // Both bounds are inclusive whole years, so the fractional age is compared
+                    // by its completed years: 29.999 years counts in 0–29, not in 30–60.
+                    if (Math.Floor(i) >= unten && Math.Floor(i) <= oben)
                     {
                         Anzahl = Anzahl + 1;
                     }

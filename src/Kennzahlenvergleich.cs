@@ -119,6 +119,7 @@ namespace HCscore3
 
                 decimal gesamtdurchschnitt = 0;
                 int anzahl = 0;
+                int mitGeburtsdatum = 0;
                 int altu30 = 0;
                 int aelteru30 = 0;
                 int aelteru40 = 0;
@@ -148,9 +149,10 @@ namespace HCscore3
                             anzahl++;
                             // anzahl is counted before this cast. A row whose birth date is
                             // missing or not a DateTime therefore still counts toward Anzahl and
-                            // Anteil, but the empty catch keeps it out of every age bucket and the
-                            // age sum.
+                            // Anteil, but the empty catch keeps it out of every age bucket, the
+                            // age sum and mitGeburtsdatum, which divides them.
                             geburtsdatum = (DateTime)theRow[Geburtsdatum];
+                            mitGeburtsdatum++;
 
                             //Test auf <30
                             if (System.DateTime.Compare(System.DateTime.Now, geburtsdatum.AddYears(30)) < 0)
@@ -196,21 +198,20 @@ namespace HCscore3
                     theNewRow["Anteil"] = String.Format("{0:F2}", (((double)anzahl/(double)allerows) * 100)) + "%";
 
 
-                    // anzahl counts every row, so anzahl > 0 also means tab.Rows.Count > 0, which
-                    // guards the divisions below.
-                    if (anzahl > 0)
+                    // The average and the age shares are taken over the rows with a birth date.
+                    if (mitGeburtsdatum > 0)
                     {
-                        theNewRow["Durchschnittsalter"] = String.Format("{0:F2}", ((gesamtdurchschnitt / tab.Rows.Count) / 365.25M));
+                        theNewRow["Durchschnittsalter"] = String.Format("{0:F2}", ((gesamtdurchschnitt / mitGeburtsdatum) / 365.25M));
 
-                        theNewRow["<30"] = String.Format("{0:F2}", ((((double)altu30 / (double)tab.Rows.Count) * 100))) + "%";
-                        theNewRow[">30"] = String.Format("{0:F2}", ((((double)aelteru30 / (double)tab.Rows.Count) * 100))) + "%";
-                        theNewRow[">40"] = String.Format("{0:F2}", ((((double)aelteru40 / (double)tab.Rows.Count) * 100))) + "%";
-                        theNewRow[">50"] = String.Format("{0:F2}", ((((double)aelteru50 / (double)tab.Rows.Count) * 100))) + "%";
-                        theNewRow[">60"] = String.Format("{0:F2}", ((((double)aelteru60 / (double)tab.Rows.Count) * 100))) + "%";
+                        theNewRow["<30"] = String.Format("{0:F2}", ((((double)altu30 / (double)mitGeburtsdatum) * 100))) + "%";
+                        theNewRow[">30"] = String.Format("{0:F2}", ((((double)aelteru30 / (double)mitGeburtsdatum) * 100))) + "%";
+                        theNewRow[">40"] = String.Format("{0:F2}", ((((double)aelteru40 / (double)mitGeburtsdatum) * 100))) + "%";
+                        theNewRow[">50"] = String.Format("{0:F2}", ((((double)aelteru50 / (double)mitGeburtsdatum) * 100))) + "%";
+                        theNewRow[">60"] = String.Format("{0:F2}", ((((double)aelteru60 / (double)mitGeburtsdatum) * 100))) + "%";
                     }
                     else
                     {
-                        // A group with no rows shows zeros instead of dividing by zero.
+                        // A group without a readable birth date shows zeros instead of dividing by zero.
                         theNewRow["Durchschnittsalter"] = String.Format("{0:F2}", 0);
 
                         theNewRow["<30"] = String.Format("{0:F2}", 0) + "%";
@@ -225,6 +226,7 @@ namespace HCscore3
                     //zählen zurücksetzen
                     gesamtdurchschnitt = 0;
                     anzahl = 0;
+                    mitGeburtsdatum = 0;
                     altu30 = 0;
                     aelteru30 = 0;
                     aelteru40 = 0;

@@ -160,22 +160,24 @@ namespace HCscore3.Tests
                         return;
                     }
                     TreeView baum = TestUtil.Get<TreeView>(f, "tvBaum");
-                    foreach (string knoten in new[] { "A", "B" })
+                    foreach (string knoten in new[] { "A", "B", "C" })
                     {
                         baum.SelectedNode = baum.Nodes.Find(knoten, true)[0];
                         TestUtil.Call(f, "bAuswaehlen_Click", null, EventArgs.Empty);
                     }
                     ok.PerformClick();
                 });
-            Assert.Equal(2, k.Rows.Count);
+            Assert.Equal(3, k.Rows.Count);
             Assert.Contains("Sie haben noch keine Elemente für den Vergleich ausgewählt.", meldungen);
             Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler"));
-            Assert.Equal(new object[] { "A", 3, "50,00%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
+            Assert.Equal(new object[] { "A", 3, "42,86%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
                 k.Rows[0].ItemArray.Where((w, i) => i != 3));
-            Assert.Equal(new object[] { "B", 3, "50,00%", "0,00%", "100,00%", "100,00%", "66,67%", "33,33%" },
+            Assert.Equal(new object[] { "B", 3, "42,86%", "0,00%", "100,00%", "100,00%", "66,67%", "33,33%" },
                 k.Rows[1].ItemArray.Where((w, i) => i != 3));
             Assert.Equal(25.83, Zahl(k.Rows[0]["Durchschnittsalter"]), 1);
             Assert.Equal(54.17, Zahl(k.Rows[1]["Durchschnittsalter"]), 1);
+            // C hat kein lesbares Geburtsdatum: Nullen statt einer Division durch null
+            Assert.Equal(new object[] { "C", 1, "14,29%", "0,00", "0,00%", "0,00%", "0,00%", "0,00%", "0,00%" }, k.Rows[2].ItemArray);
             AlleSchliessen();
         }
 
@@ -183,17 +185,18 @@ namespace HCscore3.Tests
         public void Kennzahlen_ZeigtDieKennzahlenDesKnotensAufEigenerKopie()
         {
             mainwindow mw = Hauptfenster();
-            Waehle(mw, "A");
+            Waehle(mw, "Alles");
             DataTable k = null;
             Treiben(() => TestUtil.Call(mw, "basiskennzahlenIndizesToolStripMenuItem_Click", null, EventArgs.Empty),
                 () => Offen<Kennzahlen>() != null && (k = Geerbt<DataTable>(Offen<Kennzahlen>(), "Kennzahlentabelle")).Rows.Count == 1);
-            Assert.Equal("Basiskennzahlen & Indizes für A", Offen<Kennzahlen>().Text);
-            Assert.Equal(new object[] { "A", 3, "100,00%", "66,67%", "33,33%", "0,00%", "0,00%", "0,00%" },
+            Assert.Equal("Basiskennzahlen & Indizes für Alles", Offen<Kennzahlen>().Text);
+            // Anzahl zählt alle 7, Alter und Anteile nur die 6 mit Geburtsdatum
+            Assert.Equal(new object[] { "Alles", 7, "100,00%", "33,33%", "66,67%", "50,00%", "33,33%", "16,67%" },
                 k.Rows[0].ItemArray.Where((w, i) => i != 3));
-            Assert.Equal(25.83, Zahl(k.Rows[0]["Durchschnittsalter"]), 1);
+            Assert.Equal(40.0, Zahl(k.Rows[0]["Durchschnittsalter"]), 1);
             // Die nächste Auswertung leert die übergebene Tabelle; das Fenster behält seine Daten.
             TestUtil.Get<DataTable>(mw, "gewaehlteDaten").Clear();
-            Assert.Equal(3, Geerbt<DataTable[]>(Offen<Kennzahlen>(), "Vergleichstabellen")[0].Rows.Count);
+            Assert.Equal(7, Geerbt<DataTable[]>(Offen<Kennzahlen>(), "Vergleichstabellen")[0].Rows.Count);
             AlleSchliessen();
         }
 
@@ -202,6 +205,8 @@ namespace HCscore3.Tests
         {
             mainwindow mw = Hauptfenster();
             mw.Demoversion = false;
+            // Nr. 3 ist knapp 35 (34,98 Jahre): vollendet 34, also in 0-34 (Luecke3)
+            TestUtil.Get<DataSet>(mw, "ds").Tables[0].Rows[2]["Geburtsdatum"] = DateTime.Today.AddYears(-35).AddDays(7);
             Waehle(mw, "Alles");
             List<string> meldungen = Treiben(() => TestUtil.Call(mw, "faktorenmodellToolStripMenuItem1_Click", null, EventArgs.Empty),
                 () => Offen<Faktorenmodell>() != null && TestUtil.Get<Super2d3dGraphLibrary.Super2d3dGraph>(Offen<Faktorenmodell>(), "super2d3dGraph4").Title.StartsWith("Kompensation"));
@@ -211,6 +216,8 @@ namespace HCscore3.Tests
             Assert.Equal("Veränderungsfaktor: 0,50\r\nVeränderungszeiger: 0,67", titel(2));
             Assert.Equal("Prävention: 0,50\r\nPräventionszeiger: 0,67", titel(3));
             Assert.Equal("Kompensation: 0,50\r\nKompensationszeiger: 0,33", titel(4));
+            // Zeiger: 1/3 * 3/6 + Luecke3 3/6
+            Assert.Equal(66.67, Math.Round((double)TestUtil.Get<Super2d3dGraphLibrary.Super2d3dGraph>(fm, "super2d3dGraph4").Series[0][0], 2));
             Assert.Contains(meldungen, m => m.StartsWith("Der Datenbestand enthielt 1 fehlerhafte Datensätze"));
             // Die Info-Schaltflächen öffnen das Informationsfenster mit Überschrift und Text.
             TestUtil.Call(fm, "button1_Click", null, EventArgs.Empty);
