@@ -253,7 +253,9 @@ namespace HCscore3
                     // which builds one row per column of Daten.
                     FuelleDatagrid(cSheet.SelectedValue.ToString() + "$");
                     FuelleSpalten(cSheet.SelectedValue.ToString() + "$");
+                    SchluesselErmitteln();
                     DatumsfelderErmitteln();
+                    enableImport();
                 }
             }
             catch { }

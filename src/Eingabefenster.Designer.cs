@@ -37,7 +37,6 @@ namespace HCscore3
             // 
             // bOK
             // 
-            this.bOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.bOK.Location = new System.Drawing.Point(12, 51);
             this.bOK.Name = "bOK";
             this.bOK.Size = new System.Drawing.Size(75, 23);

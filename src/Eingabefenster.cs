@@ -7,8 +7,8 @@ namespace HCscore3
     {
         private mainwindow mainWin;
         /// <summary>
-        /// Set by the OK click and read by FormClosing, to stop the close that the OK button's
-        /// DialogResult starts.
+        /// Cancels one close in FormClosing while set. bOK carries no DialogResult and sets
+        /// DialogResult.OK only for an accepted name, so a refused name needs no cancel.
         /// </summary>
         private bool cancelclose;
 
@@ -47,8 +47,8 @@ namespace HCscore3
             }
         }
         /// <summary>
-        /// Runs before the close that DialogResult.OK starts, including when Enter triggers it as
-        /// AcceptButton. Only an exactly empty text blocks the close; a name of only spaces passes.
+        /// Also runs when Enter triggers it as AcceptButton. Only an exactly empty text keeps the
+        /// dialog open; a name of only spaces passes.
         /// </summary>
         private void bOK_Click(object sender, EventArgs e)
         {
@@ -57,11 +57,12 @@ namespace HCscore3
                 if (tName.Text == string.Empty)
                 {
                     MessageBox.Show("Sie müssen einen Namen eingeben.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    cancelclose = true;
                 }
                 else
                 {
-                    cancelclose = false;
+                    // bOK trägt kein DialogResult: Mono löst FormClosing schon beim Setzen des
+                    // DialogResult aus, also vor diesem Handler, und schlösse auch ohne Namen.
+                    DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception exp)

@@ -44,17 +44,14 @@ namespace HCscore3
         }
 
         /// <summary>
-        /// Übernehmen der ausgewählten Spalte und schließen des Dialogs.
+        /// Übernehmen der ausgewählten Spalte und schließen des Dialogs; ohne Auswahl bleibt er offen.
         /// </summary>
         private void bOK_Click(object sender, EventArgs e)
         {
             if (lStruktur.SelectedItem != null)
             {
                 gewaehlteStruktur = lStruktur.SelectedItem.ToString();
-            }
-            else
-            {
-                gewaehlteStruktur = string.Empty;
+                DialogResult = DialogResult.OK;
             }
         }
     }

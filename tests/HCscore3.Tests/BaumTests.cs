@@ -82,6 +82,14 @@ namespace HCscore3.Tests
             foreach (var Schritt in Schritte) { schritte.Enqueue(Schritt); }
         }
 
+        /// <summary>Der nächste Schritt im selben Dialog, nach einer Pause wie beim Benutzer.</summary>
+        static void Spaeter(Action Schritt)
+        {
+            var t = new Timer { Interval = 200 };
+            t.Tick += (s, e) => { t.Dispose(); Schritt(); };
+            t.Start();
+        }
+
         static void Auswaehlen(mainwindow mw, string Knoten)
         {
             TreeNode node = mw.tvBaum.Nodes.Find(Knoten, true)[0];
@@ -97,7 +105,11 @@ namespace HCscore3.Tests
         [Fact]
         public void NeuBautDenBaumAusDerGewaehltenSpalte()
         {
-            var mw = MitBaum();
+            var mw = Hauptfenster();
+            // OK ohne Auswahl lässt den Dialog offen; die Spalte wird danach gewählt
+            Dialoge(f => { TestUtil.Get<Button>(f, "bOK").PerformClick(); Spaeter(() => Waehle(f, "Abteilung")); });
+            TestUtil.Call(mw, "neuToolStripMenuItem_Click", mw, EventArgs.Empty);
+            Assert.Equal("Einkauf", StrukturVon(mw, 1));
             TreeNode Alles = mw.tvBaum.Nodes[0];
             Assert.Equal("Alles", Alles.Text);
             Assert.Equal(new[] { "Einkauf", "leer", "Vertrieb" }, new[] { Alles.Nodes[0].Name, Alles.Nodes[1].Name, Alles.Nodes[2].Name });
@@ -183,11 +195,15 @@ namespace HCscore3.Tests
             mw.Demoversion = false;
             Auswaehlen(mw, "Einkauf");
             var Meldungen = new List<string>();
+            // Nach dem leeren OK bleibt der Dialog offen; der Name wird danach eingegeben.
             Dialoge(f =>
             {
                 TestUtil.Get<Button>(f, "bOK").PerformClick();
-                ((Eingabefenster)f).Parameter = "Vertrieb";
-                TestUtil.Get<Button>(f, "bOK").PerformClick();
+                Spaeter(() =>
+                {
+                    ((Eingabefenster)f).Parameter = "Vertrieb";
+                    TestUtil.Get<Button>(f, "bOK").PerformClick();
+                });
             }, f => { Meldungen.Add(f.Text); f.Close(); }, f => { Meldungen.Add(f.Text); f.Close(); });
             TestUtil.Call(mw, "neuerKnotenToolStripMenuItem_Click", mw, EventArgs.Empty);
             Assert.Equal(new[] { "Information", "Fehler" }, Meldungen);

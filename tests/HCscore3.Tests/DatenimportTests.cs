@@ -70,6 +70,12 @@ namespace HCscore3.Tests
             klick(1);
             klick(0);
             Assert.True(bImport.Enabled);
+            // Das Blatt erneut gewählt: die Haken sind weg, der Schlüssel wird neu verlangt
+            Bedienen(d, () => TestUtil.Call(d, "bDateiSuchen_Click", null, EventArgs.Empty), xlsx);
+            Assert.False(bImport.Enabled);
+            Assert.StartsWith("Schlüsselfeld für eindeutige Personalnummer wurde noch nicht", TestUtil.Get<Label>(d, "lSchluessel").Text);
+            klick(0);
+            Assert.True(bImport.Enabled);
             tName.Text = "HCscore3";
             Assert.False(bImport.Enabled);
             tName.Text = "Mitarbeiter";
