@@ -340,7 +340,7 @@ namespace HCscore3
                             }
                             catch
                             {
-                                break;
+                                continue;
                             }
 
                             // The start count is raised before the checks, so row 4 holds everyone
@@ -809,7 +809,7 @@ namespace HCscore3
                     neueZeile["Kriterium"] = Kriteriumwert + " in " + aktStruktur;
                 else
                     neueZeile["Kriterium"] = Kriteriumwert;
-                neueZeile["Struktur"] = aktStruktur;
+                neueZeile["Struktur"] = newdr["Struktur"];
                 neueZeile["Simulationsdatum"] = Simulationsdatum;
                 neueZeile["Geburtsdatum"] = geburtstag;
                 Simulationsdaten.Rows.Add(neueZeile);
@@ -1507,7 +1507,7 @@ namespace HCscore3
                                 catch
                                 {
                                     MessageBox.Show("ungültiges Format für das Geburtsdatum");
-                                    break;
+                                    continue;
                                 }
 
                                 foreach (DataColumn col in this.Kriterien.Columns)      //Gehe jedes noch berechnete Kriterium durch

@@ -71,6 +71,16 @@ namespace HCscore3.Tests
             return t;
         }
 
+        // Nr. 0 (M, Produktion) ohne Geburtsdatum kommt vor allen anderen; die übrigen zählen trotzdem.
+        static DataTable MitNr0OhneGeburtsdatum()
+        {
+            DataTable t = Tabelle(), k = t.Clone();
+            k.Rows.Add(0, DBNull.Value, "M", "Produktion", DBNull.Value, DBNull.Value);
+            foreach (DataRow r in t.Rows)
+                k.ImportRow(r);
+            return k;
+        }
+
         Simulation Starten(DataTable t, string atz = "ATZ", string befristet = "Vertragsende", string geschlecht = "Geschlecht")
         {
             var sim = new Simulation(Haupt, "Alles", t, t.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList(), geschlecht, "Geburtsdatum", atz, befristet, "PersNr", 20);
@@ -133,6 +143,20 @@ namespace HCscore3.Tests
         }
 
         [Fact]
+        public void Berechnen_OhneGeburtsdatumFehltNurDieseZeile()
+        {
+            Simulation sim = Starten(MitNr0OhneGeburtsdatum());
+            TestUtil.Get<CheckBox>(sim, "cplusminusnull").Checked = true;
+            Berechnen(sim);
+
+            DataRow z = Ergebnis(sim).Rows[1];
+            Assert.Equal(new object[] { "3", "2" }, new[] { z["Anzahl Beginn Männer"], z["Anzahl Beginn Frauen"] });
+            // Die Einstellungen tragen den Knoten ihrer Vorlage, wie die übrigen Einträge.
+            Assert.DoesNotContain(TestUtil.Get<DataTable>(sim, "Simulationsdaten").Rows.Cast<DataRow>(), r => r["Struktur"].ToString() == "");
+            KeineFehler();
+        }
+
+        [Fact]
         public void Berechnen_StrichSpaltenBleibenAussen()
         {
             // Die Geschlechtsspalte heißt hier anders: sie bleibt Kriterium, ihre Werte bleiben M und W.
@@ -175,7 +199,7 @@ namespace HCscore3.Tests
         {
             Haupt.Demoversion = false;
             Haupt.KnoteneigenschaftenList.Add(new mainwindow.KnotenProperties { Knotenname = "Verwaltung", Renteneintrittsalter = 50 });
-            Simulation sim = Starten(Tabelle());
+            Simulation sim = Starten(MitNr0OhneGeburtsdatum());
             TestUtil.Get<CheckBox>(sim, "cKnotenBeruecksichtigen").Checked = true;
             Berechnen(sim);
 
@@ -184,6 +208,7 @@ namespace HCscore3.Tests
             Assert.Equal(-1, z["Abgänge Verrentung Frauen in Verwaltung"]);
             Assert.Equal(0, z["Abgänge ATZ Frauen in Verwaltung"]);
             Assert.Equal(-1, z["Abgänge befristet Männer in Produktion"]);
+            Assert.Contains(Meldungen, m => m.EndsWith("ungültiges Format für das Geburtsdatum"));
 
             TestUtil.Get<CheckBox>(sim, "cKnotenZusammenfassen").Checked = true;
             z = Ergebnis(sim, "zusammengefassteBeschaeftigte").Rows[1];
