@@ -117,6 +117,10 @@ namespace HCscore3
         /// </summary>
         private void bBerechnen_Click(object sender, EventArgs e)
         {
+            // Back to the first column: a run clears the grid's columns, and Mono would still paint
+            // a scrolled-to column while a message of the run is shown.
+            if (this.dPersonalentwicklung.RowCount > 0)
+                this.dPersonalentwicklung.CurrentCell = this.dPersonalentwicklung[0, 0];
             if (this.cKnotenBeruecksichtigen.Checked == false)
                 Berechnen1();
             else
