@@ -89,7 +89,6 @@ namespace HCscore3
             this.ShowInTaskbar = false;
             this.Text = "Eingabefenster";
             this.TopMost = true;
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Eingabefenster_FormClosing);
             this.ResumeLayout(false);
             this.PerformLayout();
 

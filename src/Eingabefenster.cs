@@ -6,11 +6,6 @@ namespace HCscore3
     public partial class Eingabefenster : Form
     {
         private mainwindow mainWin;
-        /// <summary>
-        /// Cancels one close in FormClosing while set. bOK carries no DialogResult and sets
-        /// DialogResult.OK only for an accepted name, so a refused name needs no cancel.
-        /// </summary>
-        private bool cancelclose;
 
         /// <summary>
         /// After an OK result the text is never empty. After Abbruch it may be.
@@ -63,28 +58,6 @@ namespace HCscore3
                     // bOK trägt kein DialogResult: Mono löst FormClosing schon beim Setzen des
                     // DialogResult aus, also vor diesem Handler, und schlösse auch ohne Namen.
                     DialogResult = DialogResult.OK;
-                }
-            }
-            catch (Exception exp)
-            {
-                string Meldung = "Fehler:" + "\r\n\r\nException Message: " + exp.Message +
-                "\r\n\r\nInner Exception: " + exp.InnerException + "\r\n\r\nTargetSite: " + exp.TargetSite +
-                "\r\n\r\nStackTrace: " + exp.StackTrace;
-                MessageBox.Show(Meldung, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                mainWin.FehlerMelden(Meldung);
-            }
-        }
-
-        private void Eingabefenster_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            try
-            {
-                // Cancels just this one close and clears the flag, so Abbruch or a later valid OK
-                // still closes.
-                if (cancelclose)
-                {
-                    e.Cancel = true;
-                    cancelclose = false;
                 }
             }
             catch (Exception exp)

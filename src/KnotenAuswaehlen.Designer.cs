@@ -147,7 +147,6 @@ namespace HCscore3
             this.MinimumSize = new System.Drawing.Size(400, 400);
             this.Name = "KnotenAuswaehlen";
             this.Text = "Knoten auswählen";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.KnotenAuswaehlen_FormClosing);
             this.ResumeLayout(false);
         }
 

@@ -14,12 +14,11 @@ namespace HCscore3
     public partial class KnotenAuswaehlen : Form
     {
         mainwindow mainWin;
-        public List<string> gewaehlteKnoten = new List<string>();
         /// <summary>
         /// Holds the chosen entries in the order they were added and serves as the list box's data
         /// source.
         /// </summary>
-        private bool PossibleClosing = true;
+        public List<string> gewaehlteKnoten = new List<string>();
 
         /// <summary>
         /// Dialog für die Auswahl der im Vergleichsdialog anzuzeigenden Knoten.
@@ -133,9 +132,6 @@ namespace HCscore3
         /// </summary>
         private void bAbbruch_Click(object sender, EventArgs e)
         {
-            // Set explicitly so Cancel always closes, even if an earlier state had cleared the
-            // flag.
-            PossibleClosing = true;
             Close();
 
         }
@@ -147,7 +143,6 @@ namespace HCscore3
         {
             if (gewaehlteKnoten.Count > 0)
             {
-                PossibleClosing = true;
                 // bOK trägt kein DialogResult: Mono löst FormClosing schon beim Setzen des
                 // DialogResult aus, also vor diesem Handler, und schlösse auch ohne Auswahl.
                 DialogResult = DialogResult.OK;
@@ -266,16 +261,5 @@ namespace HCscore3
             }
         }
         #endregion
-
-        /// <summary>
-        /// Nur schließen, wenn Prüfbedingungen in den einzelnen Dialogen nicht aktiv geworden sind.
-        /// (Es wird von PossibleClosing angewiesen, dass der Dialog nicht geschlossen wird.)
-        /// </summary>
-        private void KnotenAuswaehlen_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (PossibleClosing == false)
-                e.Cancel = true;
-            PossibleClosing = true;
-        }
     }
 }
