@@ -254,8 +254,8 @@ namespace HCscore3
                 // divisor is never zero.
                 int schritte = (alterup - alterdown) / differenz;
                 // makeDatentabelle reads arrayOfStrings up to its first null entry, so the labels
-                // must stay contiguous from index 0.
-                string[] arrayOfStrings = new string[100];
+                // must stay contiguous from index 0, with one null entry after the last band.
+                string[] arrayOfStrings = new string[schritte + 2];
                 string[] Summeninfo = new string[500];
                 
                 for (int i = 0; i < schritte + 1; i++)
@@ -318,8 +318,8 @@ namespace HCscore3
                 super2d3dGraph1.LegendText = "";
                 super2d3dGraph1.DataTableText = "";
                 super2d3dGraph1.XAxisTitle = "Alter";
-                super2d3dGraph1.XAxisScaleMinimum = alterdown;
-                super2d3dGraph1.XAxisScaleMaximum = alterup;
+                super2d3dGraph1.XAxisScaleMinimum = (int)nminAlter.Value;
+                super2d3dGraph1.XAxisScaleMaximum = (int)nmaxAlter.Value;
                 super2d3dGraph1.XAxisDividersCount = 10;
                 super2d3dGraph1.XAxisLabelsRotated90 = true;
                 super2d3dGraph1.ShowItemsLegend = true;
@@ -407,11 +407,13 @@ namespace HCscore3
 
         private void super2d3dGraph1_AfterPaint(Super2d3dGraphLibrary.CustomGraphics g)
         {
-            Font fonty = new Font("Microsoft Sans Serif", 10);
-            SolidBrush brushy = new SolidBrush(Color.Black);
-            // Offsets the caption 130 pixels left of the centre. At the designer width of 701 it
-            // starts at x = 220, y = 45.
-            g.DrawString("Diagramm für " + Knotenname, fonty, brushy, super2d3dGraph1.Size.Width/2-130,45);
+            using (Font fonty = new Font("Microsoft Sans Serif", 10))
+            using (SolidBrush brushy = new SolidBrush(Color.Black))
+            {
+                // Offsets the caption 130 pixels left of the centre. At the designer width of 701 it
+                // starts at x = 220, y = 45.
+                g.DrawString("Diagramm für " + Knotenname, fonty, brushy, super2d3dGraph1.Size.Width/2-130,45);
+            }
 
         }
 
