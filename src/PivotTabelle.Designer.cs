@@ -50,6 +50,7 @@ namespace HCscore3
             this.bSchliessen.TabIndex = 3;
             this.bSchliessen.Text = "Schließen";
             this.bSchliessen.UseVisualStyleBackColor = true;
+            this.bSchliessen.Click += new System.EventHandler(this.bSchliessen_Click);
             // 
             // dvAusgabe
             // 

@@ -80,9 +80,8 @@ namespace HCscore3
 
                 if (!result.Columns.Contains(sColName))
                 {
-                    // A new column takes the name column's type, so the value must be storable in
-                    // that type.
-                    result.Columns.Add(sColName, dataValues.Columns[nameOrdinal].DataType);
+                    // A new column takes the value column's type.
+                    result.Columns.Add(sColName, dataValues.Columns[valueOrdinal].DataType);
                 }
 
                 // If a name repeats within one group, the last value wins.
@@ -99,8 +98,8 @@ namespace HCscore3
         private void PivotTabelle_Load(object sender, EventArgs e)
         {
             cUeberschriften.DataSource = Ueberschriften;
-            string gruppieren = cUeberschriften.SelectedText;
-            // When the text is empty, grouping falls back to "OE".
+            string gruppieren = cUeberschriften.GetItemText(cUeberschriften.SelectedItem);
+            // Without a current item, grouping falls back to "OE".
             if (gruppieren == string.Empty)
             { gruppieren = "OE"; }
 
@@ -118,19 +117,24 @@ namespace HCscore3
 
         private void cUeberschriften_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            string gruppieren = cUeberschriften.SelectedText;
+            string gruppieren = cUeberschriften.GetItemText(cUeberschriften.SelectedItem);
             if (gruppieren == string.Empty)
             { gruppieren = "OE"; }
 
             try
             {
-                dvAusgabe.DataSource = PivotErzeugen(gewaehlteDaten, gruppieren, gruppieren, "OE");
+                dvAusgabe.DataSource = PivotErzeugen(gewaehlteDaten, gruppieren, "MAKreis-Text", "MAKreis");
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
                 throw;
             }
+        }
+
+        private void bSchliessen_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }
