@@ -191,9 +191,8 @@ namespace HCscore3
                         catch
                         {
                             // This undoes the increment above, so AnzahlM only counts rows with a
-                            // usable birth date.
+                            // usable birth date. The row is counted in Filter below.
                             AnzahlM = AnzahlM - 1;
-                            Filter = Filter + 1;
                         }
                         
                     }
@@ -209,14 +208,12 @@ namespace HCscore3
                         catch
                         {
                             AnzahlW = AnzahlW - 1;
-                            Filter = Filter + 1;
                         }
                         
                     }
                     // The age is computed again for every row, whatever its gender code, so
-                    // AlterTotal also holds rows coded neither M nor W. A failure here is
-                    // swallowed without touching Filter. A row with another gender code and an
-                    // unreadable date therefore drops out of every gauge without being reported.
+                    // AlterTotal also holds rows coded neither M nor W. Every row whose date
+                    // fails here is counted once in Filter and reported.
                     try
                     {
                         // DateTime.Now is read again for every row and again for each of the three
@@ -227,6 +224,7 @@ namespace HCscore3
                     }
                     catch
                     {
+                        Filter = Filter + 1;
                     }
                     
 
@@ -487,7 +485,7 @@ namespace HCscore3
                 super2d3dGraph4.GaugeRangeColors = GaugeRangeColorsKompensation;
                 super2d3dGraph4.AutoRefresh = true;
 
-                // Filter only counts M/W rows with an unusable date. The message appears after all
+                // Filter counts every row with an unusable date. The message appears after all
                 // four gauges are configured.
                 if (Filter > 0)
                 {
