@@ -137,6 +137,46 @@ namespace HCscore3.Tests
             Assert.Equal(16.67, Zahl(tabelle.Rows[1]["21-25"]));
             Assert.Equal(16.67, Zahl(tabelle.Rows[1]["61-65"]));
             Assert.Equal(11, tabelle.Columns.Count - 1);
+            // Die Achse reicht vom Mindest- bis zum Höchstalter.
+            Alterspyramide ap = Offen<Alterspyramide>();
+            var graph = TestUtil.Get<Super2d3dGraphLibrary.Super2d3dGraph>(ap, "super2d3dGraph1");
+            Assert.Equal(new float[] { 16, 70 }, new[] { graph.XAxisScaleMinimum, graph.XAxisScaleMaximum });
+            // 0 bis 130 in Schritten von 1 sind 131 Bänder, mehr als 100.
+            TestUtil.Get<NumericUpDown>(ap, "nminAlter").Value = 0;
+            TestUtil.Get<NumericUpDown>(ap, "nmaxAlter").Value = 130;
+            TestUtil.Get<NumericUpDown>(ap, "nSchrittweite").Value = 1;
+            meldungen = Treiben(() => TestUtil.Call(ap, "bStart_Click", null, EventArgs.Empty), () => true);
+            Assert.DoesNotContain(meldungen, m => m.StartsWith("Fehler:\r\n\r\nException"));
+            Assert.Equal(131, tabelle.Columns.Count - 1);
+            AlleSchliessen();
+        }
+
+        [Fact]
+        public void Pivottabelle_GruppiertNachGewaehlterSpalte()
+        {
+            mainwindow mw = Hauptfenster();
+            DataTable daten = TestUtil.Get<DataSet>(mw, "ds").Tables["Daten"];
+            daten.Columns.Add("MAKreis-Text");
+            daten.Columns.Add("MAKreis", typeof(int));
+            foreach (DataRow r in daten.Rows)
+            {
+                r["MAKreis"] = (string)r["Geschlecht"] == "M" ? 1 : 2;
+                r["MAKreis-Text"] = "Kreis " + r["MAKreis"];
+            }
+            // das Raster zeigt die Daten wie nach dem Laden im gezeigten Fenster
+            DataGridView raster = TestUtil.Get<DataGridView>(mw, "dgvPersonen");
+            var unused = raster.Handle;
+            raster.DataSource = daten;
+            Waehle(mw, "Alles");
+            Treiben(() => TestUtil.Call(mw, "pivottabelleErzeugenToolStripMenuItem_Click", null, EventArgs.Empty), () => Offen<PivotTabelle>() != null);
+            PivotTabelle p = Offen<PivotTabelle>();
+            ComboBox gruppe = TestUtil.Get<ComboBox>(p, "cUeberschriften");
+            gruppe.SelectedItem = "Abteilung";
+            Treiben(() => TestUtil.Call(p, "cUeberschriften_SelectionChangeCommitted", gruppe, EventArgs.Empty), () => true);
+            // je Abteilung eine Zeile, je Mitarbeiterkreis eine Spalte mit dessen Wert
+            DataTable pivot = (DataTable)TestUtil.Get<DataGridView>(p, "dvAusgabe").DataSource;
+            Assert.Equal(new[] { "A:1:2", "B:1:2", "C:1:" }, pivot.Rows.Cast<DataRow>().Select(r => r["Abteilung"] + ":" + r["Kreis 1"] + ":" + r["Kreis 2"]));
+            Assert.Equal(typeof(int), pivot.Columns["Kreis 1"].DataType);
             AlleSchliessen();
         }
 
