@@ -157,7 +157,7 @@ namespace HCscore3
                     this.gewaehlteDaten.AcceptChanges();
                 }
 
-                if (this.cKriterium.Text == "Geschlecht")
+                if (this.cKriterium.Text == this.Geschlecht)
                 {
                     // The values are overwritten in place, so a second run finds "Männer" and
                     // "Frauen" already set; these are among the accepted spellings so they map to
@@ -485,11 +485,11 @@ namespace HCscore3
 
                     //Die Summe der noch im System vorhandenen Mitarbeiter wird aus den Spaltenüberschriften gewonnen
                     decimal aktBelegschaftsstaerke = 0;
-                    // Row 0 is positive and rows 1 to 3 are negative, so 100 still active and 5
-                    // retirements give a strength of 95.
+                    // Row 4, the start count, is positive and rows 1 to 3 are negative, so 100 at
+                    // the start and 5 retirements give a strength of 95.
                     foreach (DataColumn col in this.Kriterien.Columns)
                     {
-                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[0][col].ToString());
+                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[4][col].ToString());
                         aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[2][col].ToString());
                         aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[3][col].ToString());
                         aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[1][col].ToString());
@@ -708,7 +708,7 @@ namespace HCscore3
                 Cursor.Current = Cursors.Default;
 
                 DateTime neu = DateTime.Now;
-                this.lDauer.Text = "Dauer: " + neu.Subtract(alt).Seconds + "," + neu.Subtract(alt).Milliseconds + " Sekunden";
+                this.lDauer.Text = "Dauer: " + (int)neu.Subtract(alt).TotalSeconds + "," + neu.Subtract(alt).Milliseconds.ToString("000") + " Sekunden";
             }
             catch (Exception e)
             {
@@ -1298,7 +1298,7 @@ namespace HCscore3
                     if (!this.Strukturliste.Contains(aktStruktur))
                         this.Strukturliste.Add(aktStruktur);
                 }
-                if (this.cKriterium.Text == "Geschlecht")
+                if (this.cKriterium.Text == this.Geschlecht)
                 {
                     foreach (DataRow ds in this.gewaehlteDaten.Rows)     //Die Geschlechtsangaben in Männer/Frauen wandeln.
                     {
@@ -1636,12 +1636,13 @@ namespace HCscore3
                         //Die Summe der noch im System vorhandenen Mitarbeiter wird aus den Spaltenüberschriften des aktuellen Knoten (aktStruktur) gewonnen
                         decimal aktBelegschaftsstaerke = 0;
                         // The strength of the node is taken from the columns ending in " in " plus
-                        // the node name; rows 1 to 3 are negative and lower it.
+                        // the node name: the start count in row 8, lowered by the negative rows 1
+                        // to 3.
                         foreach (DataColumn col in this.Kriterien.Columns)
                         {
                             if (col.ToString().EndsWith(" in " + aktStruktur))
                             {
-                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[0][col].ToString());
+                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[8][col].ToString());
                                 aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[2][col].ToString());
                                 aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[3][col].ToString());
                                 aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[1][col].ToString());
@@ -1789,11 +1790,15 @@ namespace HCscore3
                                     int.TryParse(Zielpersonalstand.ToString(), out AufbauVerkleinerungAnzahl);
                                 }
 
+                                // Only the retirements and ATZ leavers of this node count.
                                 int MitarbeiterErsetzbar = 0;
                                 foreach (DataColumn col in this.Kriterien.Columns)
                                 {
-                                    MitarbeiterErsetzbar += int.Parse(Kriterien.Rows[1][col].ToString());
-                                    MitarbeiterErsetzbar += int.Parse(Kriterien.Rows[2][col].ToString());
+                                    if (col.ToString().EndsWith(" in " + aktStruktur))
+                                    {
+                                        MitarbeiterErsetzbar += int.Parse(Kriterien.Rows[1][col].ToString());
+                                        MitarbeiterErsetzbar += int.Parse(Kriterien.Rows[2][col].ToString());
+                                    }
                                 }
 
                                 if (AufbauVerkleinerungAnzahl > 0)
@@ -2009,7 +2014,7 @@ namespace HCscore3
                 Cursor.Current = Cursors.Default;
 
                 DateTime neu = DateTime.Now;
-                this.lDauer.Text = "Dauer: " + neu.Subtract(alt).Seconds + "," + neu.Subtract(alt).Milliseconds + " Sekunden";
+                this.lDauer.Text = "Dauer: " + (int)neu.Subtract(alt).TotalSeconds + "," + neu.Subtract(alt).Milliseconds.ToString("000") + " Sekunden";
             }
             catch (Exception e)
             {
@@ -2122,7 +2127,10 @@ namespace HCscore3
             }
             catch (Exception)
             {
-                this.dPersonalentwicklung.DataSource = this.GenerateTransposedTable(this.Beschaeftigte);
+                // Only a table too wide to show falls back to the transposed form; a failed
+                // transposition is not tried again, unchecking shows the table untransposed.
+                if (!this.cTabelleTransponieren.Checked)
+                    this.dPersonalentwicklung.DataSource = this.GenerateTransposedTable(this.Beschaeftigte);
                 this.cTabelleTransponieren.Checked = false;
                 Cursor.Current = Cursors.Default;
                 MessageBox.Show("Das Transponieren war nicht erfolgreich. " + this.Beschaeftigte.Columns.Count + " unterschiedliche Spalten können in der Ansicht nicht dargestellt werden.", "Hinweis", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -2478,7 +2486,7 @@ namespace HCscore3
                 {
                     foreach (DataColumn col2 in zusammengefassteBeschaeftigte.Columns)
                     {
-                        if (col2.ColumnName != "Datum" && col2.ColumnName.StartsWith(Typ + " " + col) && col2.ColumnName != Typ + " " + col)
+                        if (col2.ColumnName != "Datum" && col2.ColumnName.StartsWith(Typ + " " + col + " in ") && col2.ColumnName != Typ + " " + col)
                         {
                             try
                             {

@@ -143,6 +143,19 @@ namespace HCscore3.Tests
         }
 
         [Fact]
+        public void Berechnen_AufbauAufDieStaerkeNachAbgaengen()
+        {
+            Simulation sim = Starten(Tabelle());
+            TestUtil.Get<NumericUpDown>(sim, "nPersonalaufbau").Value = 100;
+            Berechnen(sim);
+
+            // 01.01.2031: von 10 gehen Altersteilzeit und Vertragsende, 8 bleiben: 8 Einstellungen
+            // und 1 Ersatz für die Altersteilzeit.
+            Assert.Equal(9, Ergebnis(sim).Rows[1]["Ersatzbedarf"]);
+            KeineFehler();
+        }
+
+        [Fact]
         public void Berechnen_OhneGeburtsdatumFehltNurDieseZeile()
         {
             Simulation sim = Starten(MitNr0OhneGeburtsdatum());
@@ -159,7 +172,7 @@ namespace HCscore3.Tests
         [Fact]
         public void Berechnen_StrichSpaltenBleibenAussen()
         {
-            // Die Geschlechtsspalte heißt hier anders: sie bleibt Kriterium, ihre Werte bleiben M und W.
+            // Die Geschlechtsspalte heißt hier anders: sie bleibt Kriterium, ihre Werte werden Männer und Frauen.
             DataTable t = Tabelle(false);
             t.Columns["Geschlecht"].ColumnName = "Sex";
             Simulation sim = Starten(t, "-", "-", "Sex");
@@ -167,9 +180,9 @@ namespace HCscore3.Tests
 
             DataTable b = Ergebnis(sim);
             Assert.DoesNotContain(b.Columns.Cast<DataColumn>(), c => c.ColumnName.StartsWith("Abgänge ATZ") || c.ColumnName.StartsWith("Abgänge befristet"));
-            Assert.Equal("3", b.Rows[1]["Anzahl Ende M"]);
-            Assert.Equal("2", b.Rows[1]["Anzahl Ende W"]);
-            Assert.Equal("2", b.Rows[3]["Anzahl Ende M"]);
+            Assert.Equal("3", b.Rows[1]["Anzahl Ende Männer"]);
+            Assert.Equal("2", b.Rows[1]["Anzahl Ende Frauen"]);
+            Assert.Equal("2", b.Rows[3]["Anzahl Ende Männer"]);
             KeineFehler();
         }
 
@@ -221,6 +234,33 @@ namespace HCscore3.Tests
             TestUtil.Get<CheckBox>(sim, "cKnotenZusammenfassen").Checked = false;
             z = Ergebnis(sim, "zusammengefassteBeschaeftigte").Rows[1];
             Assert.Equal(new object[] { "2", "1" }, new[] { z["Anzahl Beginn in Produktion"], z["Anzahl Ende in Produktion"] });
+            KeineFehler();
+        }
+
+        [Fact]
+        public void Knoten_AufbauUndZusammenfassenJeWert()
+        {
+            // Kriterium Gruppe: Nr. 3 hat 10, alle anderen 1; jeder Knoten wächst um 100 %.
+            Haupt.Demoversion = false;
+            DataTable t = Tabelle();
+            t.Columns.Add("Gruppe");
+            foreach (DataRow r in t.Rows)
+                r["Gruppe"] = (int)r["PersNr"] == 3 ? "10" : "1";
+            Simulation sim = Starten(t);
+            TestUtil.Get<ComboBox>(sim, "cKriterium").SelectedItem = "Gruppe";
+            TestUtil.Get<CheckBox>(sim, "cKnotenBeruecksichtigen").Checked = true;
+            TestUtil.Get<NumericUpDown>(sim, "nPersonalaufbau").Value = 100;
+            Berechnen(sim);
+
+            // 01.01.2031: Produktion und Verwaltung haben nach ihrem Abgang 3, die Verwaltung ersetzt
+            // ihre Altersteilzeit, Vertrieb hat 2 und ersetzt sie nicht mit.
+            DataRow z = Ergebnis(sim).Rows[1];
+            Assert.Equal(new[] { 3, 4, 2 }, new[] { "Produktion", "Verwaltung", "Vertrieb" }.Select(k => (int)z["Ersatzbedarf 1 in " + k] + (int)z["Ersatzbedarf 10 in " + k]));
+
+            // Nach Knoten zusammengefasst zählt der Wert 1 die Spalten des Werts 10 nicht mit.
+            TestUtil.Get<CheckBox>(sim, "cKnotenZusammenfassen").Checked = true;
+            z = Ergebnis(sim, "zusammengefassteBeschaeftigte").Rows[0];
+            Assert.Equal(new object[] { "4", "1" }, new[] { z["Anzahl Beginn 1"], z["Anzahl Beginn 10"] });
             KeineFehler();
         }
 
