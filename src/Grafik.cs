@@ -151,7 +151,8 @@ namespace HCscore3
                 }
 
                 // Each of the fixed string arrays holds 500 entries. More distinct values throw an
-                // exception, and the catch reports the load as failed.
+                // exception, and the catch reports the load as failed. Typenliste is sized to the
+                // columns of Beschaeftigte below.
                 int i = 0;
                 foreach (string Singlestring in Simulationszeitpunkte)
                 {
@@ -201,6 +202,8 @@ namespace HCscore3
                 }
 
                 i = 0;
+                // One entry per column but "Datum", and the null after the last one.
+                Typenliste = new string[this.Beschaeftigte.Columns.Count];
                 foreach (DataColumn Singledatacolumn in this.Beschaeftigte.Columns)
                 {
                     // The "Datum" column is the time axis. Every other column of Beschaeftigte can
@@ -597,8 +600,9 @@ namespace HCscore3
                         }
                         if (cProzent.CheckState == CheckState.Checked)
                         {
-                            // For example, 3 of 12 rows over the age gives 25.
-                            arrayClients[i].Add((double)anzahlDrueber / (double)countmitarbeiter * 100);
+                            // For example, 3 of 12 rows over the age gives 25. A date with no
+                            // rows of the series is plotted as 0.
+                            arrayClients[i].Add(countmitarbeiter > 0 ? (double)anzahlDrueber / (double)countmitarbeiter * 100 : 0);
                         }
                         else
                         {
@@ -1115,12 +1119,14 @@ namespace HCscore3
 
         private void super2d3dGraph1_AfterPaint(CustomGraphics g)
         {
-            Font f = new Font("Microsoft Sans Serif", 10);
-            SolidBrush b = new SolidBrush(Color.Black);
-            StringFormat sf = new StringFormat();
-            sf.Alignment = StringAlignment.Center;
-            // The subtitle is centred on the chart width, 45 pixels from the top.
-            g.DrawString("Diagramm für " + Knotenname, f, b, this.super2d3dGraph1.Size.Width / 2, 45, sf);
+            using (Font f = new Font("Microsoft Sans Serif", 10))
+            using (SolidBrush b = new SolidBrush(Color.Black))
+            using (StringFormat sf = new StringFormat())
+            {
+                sf.Alignment = StringAlignment.Center;
+                // The subtitle is centred on the chart width, 45 pixels from the top.
+                g.DrawString("Diagramm für " + Knotenname, f, b, this.super2d3dGraph1.Size.Width / 2, 45, sf);
+            }
         }
 
         private void rKnoten_CheckedChanged(object sender, EventArgs e)

@@ -317,6 +317,27 @@ namespace HCscore3.Tests
         }
 
         [Fact]
+        public void Grafik_UeberFuenfhundertSpalten()
+        {
+            // So viele Spalten ergeben etwa 26 Knoten mit Einstellungen; alle stehen zur Wahl.
+            DataTable b = new DataTable(), s = new DataTable();
+            b.Columns.Add("Datum");
+            for (int k = 0; k < 520; k++)
+                b.Columns.Add("Ersatzbedarf " + k, typeof(int));
+            b.Rows.Add("bis 31.12.2029");
+            b.Rows.Add("Summe:");
+            foreach (string c in new[] { "ID", "Kriterium", "Struktur", "Simulationsdatum" })
+                s.Columns.Add(c);
+            s.Columns.Add("Geburtsdatum", typeof(DateTime));
+            s.Rows.Add("0", "Männer", "Produktion", new DateTime(2030, 1, 1), new DateTime(1990, 1, 1));
+            Grafik grafik = new Grafik(Haupt, s, b, "", "jährlich", "Alles");
+            grafik.Show();
+            TestUtil.Get<ComboBox>(grafik, "cDarstellung").SelectedItem = "Anzahl Mitarbeiter";
+            Assert.Equal(520, TestUtil.Get<CheckedListBox>(grafik, "cKriterien").Items.Count);
+            KeineFehler();
+        }
+
+        [Fact]
         public void Alterstruktur_Klassen()
         {
             Simulation sim = Starten(Tabelle());
