@@ -433,8 +433,10 @@ namespace HCscore3
 
 				// Zeitstempel in der Überschrift aktualiseren
 				lSimulationAktuell.Text = "momentan: " + Simulationsliste[trackBar.Value];
-				// The loop runs on the UI thread, so Update repaints the label right away.
+				// The loop runs on the UI thread, so Update repaints the label right away, and
+				// DoEvents lets a click on Stopp through before the next date.
 				lSimulationAktuell.Update();
+				Application.DoEvents();
 				counting = counting + 1;
 			}
 
@@ -548,11 +550,13 @@ namespace HCscore3
 		// Titel des Diagramms setzen
 		private void super2d3dGraph1_AfterPaint(CustomGraphics g)
 		{
-			System.Drawing.Font crFont = new System.Drawing.Font("Microsoft Sans Serif", 10);
-			System.Drawing.SolidBrush crSolidBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black);    
-			// The caption sits 130 pixels left of centre. For example, a width of 735 puts it at x
-			// = 237, y = 45.
-			g.DrawString ("Diagramm für " + Knotenname, crFont, crSolidBrush,(super2d3dGraph1.Size.Width/2) - 130,45);  
+			using (System.Drawing.Font crFont = new System.Drawing.Font("Microsoft Sans Serif", 10))
+			using (System.Drawing.SolidBrush crSolidBrush = new System.Drawing.SolidBrush(System.Drawing.Color.Black))
+			{
+				// The caption sits 130 pixels left of centre. For example, a width of 735 puts it at x
+				// = 237, y = 45.
+				g.DrawString ("Diagramm für " + Knotenname, crFont, crSolidBrush,(super2d3dGraph1.Size.Width/2) - 130,45);  
+			}
 		}
 
 		// AlterStruktur für Clients ermitteln und anzeigen
