@@ -373,6 +373,11 @@ namespace HCscore3
             catch (Exception ex)
             {
                 MessageBox.Show("Fehler:\r\n\r\nException Message: " + ex.Message + "\r\n\r\nInner Exception: " + ex.InnerException + "\r\n\r\nTargetSite: " + ex.TargetSite + "\r\n\r\nStackTrace: " + ex.StackTrace, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // Daten keeps its types, so the rows show them again; the checks then read the real types.
+                foreach (DataRow Spalte in Spalten.Rows)
+                {
+                    Spalte["STyp"] = Daten.Columns[Spalte["SName"].ToString()].DataType.ToString();
+                }
             }
         }
 
@@ -412,6 +417,8 @@ namespace HCscore3
                 catch
                 {
                     lSchluessel.Text = "Das Setzen eines eindeutigen Schlüssels ist fehlgeschlagen.";
+                    pSchluessel.BackgroundImage = Properties.Resources.fail;
+                    Schluessel = false;
                 }
             }
             else
@@ -533,6 +540,7 @@ namespace HCscore3
                         String Meldung = "Fehler beim Anlegen der neuen Access Tabelle:\r\n\r\n" + sb + "\r\n\r\nException Message: " + ex.Message + "\r\n\r\nInner Exception: " + ex.InnerException + "\r\n\r\nTargetSite: " + ex.TargetSite + "\r\n\r\nStackTrace: " + ex.StackTrace;
                         MessageBox.Show(Meldung, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         mainWin.FehlerMelden(Meldung);
+                        oleConn.Close();
                         return;
                     }
                     StringBuilder strcmd = new StringBuilder();
