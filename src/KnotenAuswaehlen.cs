@@ -185,9 +185,8 @@ namespace HCscore3
             try
             {
                 // The walk is pre-order, so each parent is added before its children. There is no
-                // duplicate check here. Unlike manual adding, this uses the node's Name and not
-                // its Text.
-                gewaehlteKnoten.Add(treeNode.Name);
+                // duplicate check here. Like manual adding, this uses the node's Text.
+                gewaehlteKnoten.Add(treeNode.Text);
                 foreach (TreeNode nestedNode in treeNode.Nodes)
                 {
                     AddToList(nestedNode);

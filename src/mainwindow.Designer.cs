@@ -474,7 +474,7 @@ namespace HCscore3
             // 
             // openFileDialog
             // 
-            this.openFileDialog.DefaultExt = "hr3";
+            this.openFileDialog.DefaultExt = "hc3";
             this.openFileDialog.FileName = "*.hc3";
             this.openFileDialog.Filter = "HCscore³ Dateien|*.hc3";
             this.openFileDialog.Title = "HCscore³ Knotenstrukur laden";

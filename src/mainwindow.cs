@@ -489,20 +489,24 @@ namespace HCscore3
                 request.PreAuthenticate = true;
 
                 // Antwort und Antwortdatenstrom abrufen
-                StreamReader reader = new StreamReader(request.GetResponse().GetResponseStream());
-
-                // den Stream in eine Zeichenfolge konvertieren
-                string versionInfo = reader.ReadToEnd();
-                reader.Close();
-                if (versionInfo.CompareTo(Version) > 0) {
+                string versionInfo;
+                using (WebResponse response = request.GetResponse())
+                using (StreamReader reader = new StreamReader(response.GetResponseStream()))
+                {
+                    // den Stream in eine Zeichenfolge konvertieren
+                    versionInfo = reader.ReadToEnd().Trim();
+                }
+                // Versionen Teil für Teil als Zahlen vergleichen
+                int Vergleich = new System.Version(versionInfo).CompareTo(new System.Version(Version));
+                if (Vergleich > 0) {
                     MessageBox.Show("Es gibt eine neue Version von HCscore³. Sie verwenden die Version " + Version + ".\r\n" +
                         "Auf der www.score-app.example Webseite können Sie die Version " + versionInfo + " herunterladen.");
                     Info = "veraltete Version";
                 }
-                else if (versionInfo.CompareTo(Version) == 0) {
+                else if (Vergleich == 0) {
                     Info = "aktuellste Version";
                 }
-                else if (versionInfo.CompareTo(Version) < 0)
+                else if (Vergleich < 0)
                 {
                     Info = "Entwicklerversion";
                 }
@@ -952,6 +956,7 @@ namespace HCscore3
                     Eingabefenster Knotennameneingabe = new Eingabefenster(this, "Knotenname", "Name des Knotens");
                     if (Knotennameneingabe.ShowDialog() == DialogResult.OK)
                     {
+                        ausgewaehlteKnoten.Clear();
                         erzeugeKnotenliste(tvBaum.Nodes[0]);
                         foreach (string Knotenname in ausgewaehlteKnoten)
                         {

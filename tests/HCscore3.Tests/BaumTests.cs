@@ -215,6 +215,16 @@ namespace HCscore3.Tests
         }
 
         [Fact]
+        public void KnotenAuswaehlenAlleNimmtDieTexteWieDieEinzelauswahl()
+        {
+            var Baum = new TreeView();
+            Baum.Nodes.Add("Alles").Nodes.Add("Einkauf");
+            var Auswahl = new KnotenAuswaehlen(Hauptfenster(), Baum);
+            TestUtil.Call(Auswahl, "bAlle_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "Alles", "Einkauf" }, Auswahl.gewaehlteKnoten);
+        }
+
+        [Fact]
         public void KnotenUmbenennenBenenntAuchDieZuordnungUm()
         {
             var mw = MitBaum();
