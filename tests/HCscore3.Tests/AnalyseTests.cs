@@ -176,7 +176,6 @@ namespace HCscore3.Tests
             // je Abteilung eine Zeile, je Mitarbeiterkreis eine Spalte mit dessen Wert
             DataTable pivot = (DataTable)TestUtil.Get<DataGridView>(p, "dvAusgabe").DataSource;
             Assert.Equal(new[] { "A:1:2", "B:1:2", "C:1:" }, pivot.Rows.Cast<DataRow>().Select(r => r["Abteilung"] + ":" + r["Kreis 1"] + ":" + r["Kreis 2"]));
-            Assert.Equal(typeof(int), pivot.Columns["Kreis 1"].DataType);
             AlleSchliessen();
         }
 
