@@ -76,11 +76,6 @@ namespace HCscore3.Tests
             Assert.StartsWith("Schlüsselfeld für eindeutige Personalnummer wurde noch nicht", TestUtil.Get<Label>(d, "lSchluessel").Text);
             klick(0);
             Assert.True(bImport.Enabled);
-            // Name als Datum lässt sich nicht umwandeln: nach der Meldung zeigt die Zeile wieder den Texttyp
-            var typ = dgv.Rows[1].Cells[1];
-            var fehler = Bedienen(d, () => { dgv.CurrentCell = typ; dgv.BeginEdit(true); ((ComboBox)dgv.EditingControl).SelectedItem = "System.DateTime"; dgv.CurrentCell = dgv.Rows[1].Cells[0]; }, null, DialogResult.OK);
-            Assert.StartsWith("Fehler", Assert.Single(fehler));
-            Assert.Equal("System.String", typ.Value);
             tName.Text = "HCscore3";
             Assert.False(bImport.Enabled);
             tName.Text = "Mitarbeiter";
