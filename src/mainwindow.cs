@@ -652,9 +652,9 @@ namespace HCscore3
             tvBaum.Nodes.Clear();
             tvBaum.Nodes.Add("Alles", "Alles");
             
-            foreach (DataRow egal in ds.Tables["Daten"].Rows)
+            foreach (DataRow zeile in ds.Tables["Daten"].Rows)
             {
-                newNode = egal[Struktur].ToString();
+                newNode = zeile[Struktur].ToString();
                 if (newNode == string.Empty) { newNode = "leer"; }
                 if (tvBaum.Nodes[0].Nodes.ContainsKey(newNode) == false)
                 {
@@ -1236,8 +1236,8 @@ namespace HCscore3
                     }
                     gewaehlteDaten.Clear();
                     gewaehlteDaten = ds.Tables["Daten"].Clone();
-                    DataRow[] testekel = ds.Tables["Daten"].Select(Filter);
-                    foreach (DataRow drow in testekel)
+                    DataRow[] rows = ds.Tables["Daten"].Select(Filter);
+                    foreach (DataRow drow in rows)
                     {
                         gewaehlteDaten.ImportRow(drow);
                     }
@@ -1724,8 +1724,8 @@ namespace HCscore3
                             this.Filter = this.Filter.Remove(this.Filter.Length - 3, 3);
                         }
                         tableArray[i] = this.ds.Tables["Daten"].Clone();
-                        DataRow[] tests = ds.Tables["Daten"].Select(this.Filter);
-                        foreach (DataRow curRow in tests)
+                        DataRow[] rows = ds.Tables["Daten"].Select(this.Filter);
+                        foreach (DataRow curRow in rows)
                         {
                             tableArray[i].ImportRow(curRow);
                         }
@@ -1782,8 +1782,8 @@ namespace HCscore3
 
                 gewaehlteDaten.Clear();
                 gewaehlteDaten = ds.Tables["Daten"].Clone();
-                DataRow[] testekel = ds.Tables["Daten"].Select(Filter);
-                foreach (DataRow drow in testekel)
+                DataRow[] rows = ds.Tables["Daten"].Select(Filter);
+                foreach (DataRow drow in rows)
                 {
                     gewaehlteDaten.ImportRow(drow);
                 }
