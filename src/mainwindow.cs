@@ -75,9 +75,9 @@ namespace HCscore3
             Random rand = new Random();
             for (int i = 0; i < Farben.Length; i++)
             {
-                int colorR = rand.Next(255);;
-                int colorG = rand.Next(255);;
-                int colorB = rand.Next(255);;
+                int colorR = rand.Next(255);
+                int colorG = rand.Next(255);
+                int colorB = rand.Next(255);
                 Farben[i] = new ArrayList();
                 for (int j = 0; j < 500; j++)               
                 {
@@ -141,7 +141,7 @@ namespace HCscore3
                     + "&Ver=" + Version;
                 try
                 {
-                    string strLine = HttpPost(uri, parameters);
+                    HttpPost(uri, parameters);
                 }
                 catch
                 {}
@@ -636,7 +636,7 @@ namespace HCscore3
             {
                 if (Fehlerbericht)
                 {
-                    string strLine = HttpPost(uri, parameters);
+                    HttpPost(uri, parameters);
                 }
             }
             catch
@@ -676,7 +676,7 @@ namespace HCscore3
             }
             if (Struktur == string.Empty)
             {
-                Struktur = ds.Tables["Daten"].Columns[0].ColumnName.ToString();
+                Struktur = ds.Tables["Daten"].Columns[0].ColumnName;
             }
             string WerteDerBaumansichtsspalte = string.Empty;
             try
