@@ -165,7 +165,7 @@ namespace HCscore3
                         }
                         // Datenbereinigung
                         int Datenzeilen = Daten.Rows.Count;
-                        int Spalten = Daten.Columns.Count;
+                        int Spaltenzahl = Daten.Columns.Count;
                         for (int row = 0; row < Datenzeilen; row++)
                         {
                             int NumFehler = 0;
@@ -176,7 +176,7 @@ namespace HCscore3
                                     NumFehler++;
                                 }
                             }
-                            if (NumFehler == Spalten)
+                            if (NumFehler == Spaltenzahl)
                             {
                                 // Delete only marks the loaded row, so indexes stay stable during
                                 // the loop. AcceptChanges below removes the marked rows.
