@@ -101,8 +101,7 @@ namespace HCscore3
                     tDateiname.Text = Excel;
                     // Setting the text raises TextChanged, which validates the proposed name.
                     tTabellenname.Text = System.IO.Path.GetFileNameWithoutExtension(Excel);
-                    DataTable dt = new DataTable();
-                    dt = oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new Object[] { null, null, null, "TABLE" });
+                    DataTable dt = oleConn.GetOleDbSchemaTable(OleDbSchemaGuid.Tables, new Object[] { null, null, null, "TABLE" });
                     // Unbinding first makes the combo reread the refilled ArrayList, which raises
                     // no change notifications. Rebinding selects the first sheet and fires
                     // SelectedIndexChanged, which loads it.
@@ -298,7 +297,7 @@ namespace HCscore3
                 foreach (KeyValuePair<String, String> ss in columnDataType)
                 {
                     // Type names are resolved case-insensitively, and an unknown name throws.
-                    tmpDataTable.Columns[((string)(ss.Key))].DataType = Type.GetType(ss.Value, true, true);
+                    tmpDataTable.Columns[ss.Key].DataType = Type.GetType(ss.Value, true, true);
                 }
                 Anzahl = 0;
                 foreach (DataRow dr in dataTable.Rows)
