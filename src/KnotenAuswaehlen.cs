@@ -108,7 +108,7 @@ namespace HCscore3
                 {
                     // Remove drops only the first equal string and ignores strings that are not in
                     // the list.
-                    gewaehlteKnoten.Remove(l.ToString());
+                    gewaehlteKnoten.Remove(l);
                 }
 
                 //-- ListBox neu einrichten

@@ -67,7 +67,7 @@ namespace HCscore3
             // Shown runs after the caller has set the properties, so the values are copied into
             // the controls here. gewaehltesAlter must lie within 15 to 100, the range of nAlter;
             // any other value makes this assignment throw.
-            nAlter.Value = (decimal)this.geAlter;
+            nAlter.Value = this.geAlter;
             if (Fehlermeldungen == true)
             {
                 this.cFehlerMelden.Checked = true;
