@@ -76,7 +76,7 @@ namespace HCscore3
                 tvFeld1.BeginUpdate();
                 tvFeld1.Nodes.Clear();
 
-                bool fehlerunddynasties = false;
+                bool leereSpalteninhalte = false;
 
                 // Only the first table of the data set is checked.
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -102,7 +102,7 @@ namespace HCscore3
                     }
                     else
                     {
-                        fehlerunddynasties = true;
+                        leereSpalteninhalte = true;
                     }
                 }
                 tvFeld1.ExpandAll();
@@ -130,16 +130,16 @@ namespace HCscore3
                     }
                     else
                     {
-                        fehlerunddynasties = true;
+                        leereSpalteninhalte = true;
                     }
                 }
                 tvFeld2.ExpandAll();
                 tvFeld2.EndUpdate();
 
-                if (fehlerunddynasties)
+                if (leereSpalteninhalte)
                 {
                     MessageBox.Show("Bei der Konsistenzprüfung sind Fehler durch leere Spalteninhalte aufgetreten.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    fehlerunddynasties = false;
+                    leereSpalteninhalte = false;
                 }
             }
             catch (Exception ex)
