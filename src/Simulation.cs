@@ -489,10 +489,10 @@ namespace HCscore3
                     // the start and 5 retirements give a strength of 95.
                     foreach (DataColumn col in this.Kriterien.Columns)
                     {
-                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[4][col].ToString());
-                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[2][col].ToString());
-                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[3][col].ToString());
-                        aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[1][col].ToString());
+                        aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[4][col].ToString());
+                        aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[2][col].ToString());
+                        aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[3][col].ToString());
+                        aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[1][col].ToString());
                     }
 
                     if (nFluktuation.Value != 0)
@@ -583,7 +583,7 @@ namespace HCscore3
                         // Target change is growth percent plus fluctuation percent of the
                         // strength, so fluctuation leavers are refilled on top of the growth.
                         // Example: 5 % + 2 % of 100 gives 7.
-                        AufbauVerkleinerungAnzahl = AufbauVerkleinerungAnzahl = (int)System.Math.Round((nPersonalaufbau.Value + nFluktuation.Value) / 100 * aktBelegschaftsstaerke, 0, MidpointRounding.AwayFromZero);
+                        AufbauVerkleinerungAnzahl = (int)System.Math.Round((nPersonalaufbau.Value + nFluktuation.Value) / 100 * aktBelegschaftsstaerke, 0, MidpointRounding.AwayFromZero);
 
                         int MitarbeiterErsetzbar = 0;
                         foreach (DataColumn col in this.Kriterien.Columns)
@@ -753,7 +753,7 @@ namespace HCscore3
                 // DataTable.Select string literal.
                 string Suchstring = "hscore3Austritt='" + Simulationsdatum.ToShortDateString() + "'";
                 if (!string.IsNullOrEmpty(aktStruktur))
-                    Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt' AND Struktur='" + (aktStruktur ?? string.Empty).Replace("'", "''") + "'";
+                    Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt' AND Struktur='" + aktStruktur.Replace("'", "''") + "'";
                 else
                     Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt'";
 
@@ -1642,10 +1642,10 @@ namespace HCscore3
                         {
                             if (col.ToString().EndsWith(" in " + aktStruktur))
                             {
-                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[8][col].ToString());
-                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[2][col].ToString());
-                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[3][col].ToString());
-                                aktBelegschaftsstaerke += (decimal)int.Parse(Kriterien.Rows[1][col].ToString());
+                                aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[8][col].ToString());
+                                aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[2][col].ToString());
+                                aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[3][col].ToString());
+                                aktBelegschaftsstaerke += int.Parse(Kriterien.Rows[1][col].ToString());
                             }
                         }
 
@@ -2070,7 +2070,7 @@ namespace HCscore3
             DataTable outputTable = new DataTable();
 
             //Definition der ersten Spalte für die Variablennamen
-            outputTable.Columns.Add(inputTable.Columns[0].ColumnName.ToString());
+            outputTable.Columns.Add(inputTable.Columns[0].ColumnName);
 
             foreach (DataRow inRow in inputTable.Rows)
             {
@@ -2082,7 +2082,7 @@ namespace HCscore3
             {
                 DataRow newRow = outputTable.NewRow();
                 //Variablennamen in die erste Spalte schreiben
-                newRow[0] = inputTable.Columns[rCount].ColumnName.ToString();
+                newRow[0] = inputTable.Columns[rCount].ColumnName;
 
                 for (int cCount = 0; cCount <= inputTable.Rows.Count - 1; cCount++)
                 {
