@@ -139,7 +139,7 @@ namespace HCscore3
                 Cursor.Current = Cursors.WaitCursor;
 
                 DateTime alt = DateTime.Now;
-                DateTime altredundanz = DateTime.Now;
+                DateTime vorigesAusstiegsdatum = DateTime.Now;
 
                 this.Update();
 
@@ -407,11 +407,11 @@ namespace HCscore3
                                     {
                                         try
                                         {
-                                            DateTime Beginn = DateTime.Parse(dr[this.BefristeteVertraege].ToString());
+                                            DateTime Vertragsende = DateTime.Parse(dr[this.BefristeteVertraege].ToString());
                                             // A fixed-term contract ends once the interval date is
                                             // strictly after the date in the column; unparsable
                                             // values are ignored.
-                                            if (DateTime.Compare(Ausstiegsdatum, Beginn) > 0)
+                                            if (DateTime.Compare(Ausstiegsdatum, Vertragsende) > 0)
                                             {
                                                 befristet = true;
                                             }
@@ -507,7 +507,7 @@ namespace HCscore3
                         // passed over by the status check, and another row is drawn.
                         DataRow[] selektierteZeilen = gewaehlteDaten.Select("hscore3geloescht = 'nein'");
                         bool GeeigneterMitarbeiter = true;
-                        int institutinterneKuendigungen = 0;
+                        int Fehlversuche = 0;
                         while (Fluktuanten < (int)mitarbeiterFluktuanten)
                         {
                             DataRow dr = selektierteZeilen[rnd.Next(selektierteZeilen.Count())];
@@ -535,7 +535,7 @@ namespace HCscore3
                                     }
                                 }
 
-                                if (institutinterneKuendigungen > 250)
+                                if (Fehlversuche > 250)
                                     GeeigneterMitarbeiter = true;
 
                                 if (GeeigneterMitarbeiter)
@@ -550,7 +550,7 @@ namespace HCscore3
                                 else
                                 {
                                     GeeigneterMitarbeiter = true;
-                                    institutinterneKuendigungen++;
+                                    Fehlversuche++;
                                 }
                             }
                         }
@@ -656,17 +656,17 @@ namespace HCscore3
                     }
                     // The first row reads "bis" and the day before the start; every later row
                     // spans from the previous interval date to the day before the current one. The
-                    // initial value of altredundanz is therefore never shown.
+                    // initial value of vorigesAusstiegsdatum is therefore never shown.
                     if (Ausstiegsdatum.CompareTo(this.dStartDatum.Value) == 0)
                     {
                         Ergebniszeile["Datum"] = "bis " + Ausstiegsdatum.AddDays(-1).ToShortDateString();
                     }
                     else
                     {
-                        Ergebniszeile["Datum"] = altredundanz.ToShortDateString() + "-" + Ausstiegsdatum.AddDays(-1).ToShortDateString();
+                        Ergebniszeile["Datum"] = vorigesAusstiegsdatum.ToShortDateString() + "-" + Ausstiegsdatum.AddDays(-1).ToShortDateString();
                     }
 
-                    altredundanz = Ausstiegsdatum;
+                    vorigesAusstiegsdatum = Ausstiegsdatum;
 
                     Ergebniszeile["Abgänge Fluktuation"] = Fluktuation;
                     Ergebniszeile["Ersatzbedarf"] = Ersatzbedarf;
@@ -758,20 +758,20 @@ namespace HCscore3
                     Suchstring += " AND hscore3geloescht<>'befristet' AND hscore3geloescht<>'wiederhergestellt'";
 
                 DataRow[] Ersatzmitarbeiter = this.gewaehlteDaten.Select(Suchstring);
-                DataRow neuerMitarbeiter;
+                DataRow Vorlage;
                 // A person who left on this date serves as template by preference, so the hire
                 // resembles the leaver. Fixed-term leavers are never used, and "wiederhergestellt"
                 // keeps one leaver from serving twice. Without such a person any row of the table
                 // is copied.
                 if (Ersatzmitarbeiter.Count() > 0)
                 {
-                    neuerMitarbeiter = Ersatzmitarbeiter[rnd.Next(0, Ersatzmitarbeiter.Count())];
-                    neuerMitarbeiter["hscore3geloescht"] = "wiederhergestellt";
+                    Vorlage = Ersatzmitarbeiter[rnd.Next(0, Ersatzmitarbeiter.Count())];
+                    Vorlage["hscore3geloescht"] = "wiederhergestellt";
                 }
                 else
                 {
                     int ZufMa = rnd.Next(0, this.gewaehlteDaten.Rows.Count);
-                    neuerMitarbeiter = this.gewaehlteDaten.Rows[ZufMa];
+                    Vorlage = this.gewaehlteDaten.Rows[ZufMa];
                 }
 
                 int persNr = 0;
@@ -788,7 +788,7 @@ namespace HCscore3
                 // The copy carries every field of the template, criterion value and node included.
                 // The ATZ and fixed-term dates are cleared so the hire does not leave again
                 // through a copied date.
-                newdr.ItemArray = neuerMitarbeiter.ItemArray;
+                newdr.ItemArray = Vorlage.ItemArray;
                 newdr[Geburtsdatum] = geburtstag;
                 if (Altersteilzeit != "-")
                     newdr[Altersteilzeit] = DBNull.Value;
@@ -834,17 +834,17 @@ namespace HCscore3
         /// </summary>
         private double Schrittweite()
         {
-            double Jahre = 0;
+            double Tage = 0;
             if (this.cIntervall.Text == "jährlich")
-                Jahre = 365.25;
+                Tage = 365.25;
             if (this.cIntervall.Text == "halbjährlich")
-                Jahre = 30.4375 * 6;
+                Tage = 30.4375 * 6;
             if (this.cIntervall.Text == "quartalsweise")
-                Jahre = 30.4375 * 3;
+                Tage = 30.4375 * 3;
             if (this.cIntervall.Text == "monatlich")
-                Jahre = 30.4375;
+                Tage = 30.4375;
 
-            return Jahre;
+            return Tage;
         }
 
         /// <summary>
@@ -1233,8 +1233,8 @@ namespace HCscore3
 
                     if (selektierte_Daten.Rows.Count > 0)
                     {
-                        Ergebnisliste Schnittstelleneliste = new Ergebnisliste(this.mainWin, selektierte_Daten, Datum);
-                        Schnittstelleneliste.Show();
+                        Ergebnisliste Ergebnislistenfenster = new Ergebnisliste(this.mainWin, selektierte_Daten, Datum);
+                        Ergebnislistenfenster.Show();
                     }
                 }
             }
@@ -1274,7 +1274,7 @@ namespace HCscore3
                 Cursor.Current = Cursors.WaitCursor;
 
                 DateTime alt = DateTime.Now;
-                DateTime altredundanz = DateTime.Now;
+                DateTime vorigesAusstiegsdatum = DateTime.Now;
 
                 this.Update();
 
@@ -1566,8 +1566,8 @@ namespace HCscore3
                                         {
                                             try
                                             {
-                                                DateTime Beginn = DateTime.Parse(dr[this.BefristeteVertraege].ToString());
-                                                if (DateTime.Compare(Ausstiegsdatum, Beginn) > 0)
+                                                DateTime Vertragsende = DateTime.Parse(dr[this.BefristeteVertraege].ToString());
+                                                if (DateTime.Compare(Ausstiegsdatum, Vertragsende) > 0)
                                                 {
                                                     befristet = true;
                                                 }
@@ -1668,7 +1668,7 @@ namespace HCscore3
                             decimal vorhandeneBelegschaft = aktBelegschaftsstaerke - aktBelegschaftsstaerke * aktFluktuation / 100;
 
                             bool GeeigneterMitarbeiter = true;
-                            int institutinterneKuendigungen = 0;
+                            int Fehlversuche = 0;
 
                             int Fluktuation = 0;
                             decimal mitarbeiterFluktuanten = aktBelegschaftsstaerke - Math.Round(vorhandeneBelegschaft, 0, MidpointRounding.AwayFromZero);
@@ -1701,7 +1701,7 @@ namespace HCscore3
                                         }
                                     }
 
-                                    if (institutinterneKuendigungen > 25)
+                                    if (Fehlversuche > 25)
                                         GeeigneterMitarbeiter = true;
 
                                     if (GeeigneterMitarbeiter)
@@ -1716,7 +1716,7 @@ namespace HCscore3
                                     else
                                     {
                                         GeeigneterMitarbeiter = true;
-                                        institutinterneKuendigungen++;
+                                        Fehlversuche++;
                                     }
                                 }
                             }
@@ -1976,10 +1976,10 @@ namespace HCscore3
                     }
                     else
                     {
-                        Ergebniszeile["Datum"] = altredundanz.ToShortDateString() + "-" + Ausstiegsdatum.AddDays(-1).ToShortDateString();
+                        Ergebniszeile["Datum"] = vorigesAusstiegsdatum.ToShortDateString() + "-" + Ausstiegsdatum.AddDays(-1).ToShortDateString();
                     }
 
-                    altredundanz = Ausstiegsdatum;
+                    vorigesAusstiegsdatum = Ausstiegsdatum;
 
                     
                     Beschaeftigte.Rows.Add(Ergebniszeile);
