@@ -142,8 +142,8 @@ namespace HCscore3
                     // Dates are reduced to short-date strings and deduplicated in order of first
                     // appearance. Later code parses these strings back, which relies on the same
                     // culture for both directions.
-                    DateTime test = DateTime.Parse(Singledatarow["Simulationsdatum"].ToString());
-                    Singlewert = test.ToShortDateString();
+                    DateTime datum = DateTime.Parse(Singledatarow["Simulationsdatum"].ToString());
+                    Singlewert = datum.ToShortDateString();
                     if (!Simulationszeitpunkte.Contains(Singlewert))
                     {
                         Simulationszeitpunkte.Add(Singlewert);
@@ -363,7 +363,7 @@ namespace HCscore3
         {
             try
             {
-                int tempint = 0;
+                int spalte = 0;
                 Datentabelle.Columns.Clear();
                 Datentabelle.Clear();
                 Datentabelle.TableName = Title;
@@ -386,18 +386,18 @@ namespace HCscore3
 
                     // The row title is read back from SeriesLegend, so every caller assigns
                     // SeriesLegend before calling this method.
-                    Singledatarow[tempint] = super2d3dGraph1.SeriesLegend[i];
-                    tempint++;
+                    Singledatarow[spalte] = super2d3dGraph1.SeriesLegend[i];
+                    spalte++;
                     foreach (string Singledatetime in Simulationszeitpunkte)
                     {
-                        // Column tempint holds value tempint - 1 of the series, because column 0
+                        // Column spalte holds value spalte - 1 of the series, because column 0
                         // is the title. Each series needs at least as many values as there are
                         // dates. A shorter series throws, and the catch below reports it.
-                        Singledatarow[tempint] = string.Format("{0:F2}", arrayClients[i][tempint - 1]);
-                        tempint++;
+                        Singledatarow[spalte] = string.Format("{0:F2}", arrayClients[i][spalte - 1]);
+                        spalte++;
                     }
                     Datentabelle.Rows.Add(Singledatarow);
-                    tempint = 0;
+                    spalte = 0;
                 }
 
                 // The "gesamt" row appears only while Zusatzliste[0] is set. Personalbewegungen
@@ -407,11 +407,11 @@ namespace HCscore3
                 {
                     DataRow Singledatarow = Datentabelle.NewRow();
                     Singledatarow[0] = "gesamt";
-                    tempint = 1;
+                    spalte = 1;
                     foreach (string Singlestring in Simulationszeitpunkte)
                     {
-                        Singledatarow[tempint] = Zusatzliste[tempint - 1].ToString();
-                        tempint++;
+                        Singledatarow[spalte] = Zusatzliste[spalte - 1].ToString();
+                        spalte++;
                     }
                     Datentabelle.Rows.Add(Singledatarow);
                 }
@@ -439,8 +439,8 @@ namespace HCscore3
                 }
 
                 ArrayList[] arrayClients = new ArrayList[gewaehlteKriterien.Count];
-                decimal temparray = 0;
-                decimal Ageinteger = 0;
+                decimal summeTage = 0;
+                decimal mittleresAlter = 0;
                 int i = 0, j = 0;
 
                 foreach (string Kriterium in gewaehlteKriterien)
@@ -448,7 +448,7 @@ namespace HCscore3
                     arrayClients[i] = new ArrayList();
                     foreach (string Singlestring in Simulationszeitpunkte)
                     {
-                        temparray = 0;
+                        summeTage = 0;
                         DataRow[] resultRows = null;
 
                         if (rKnoten.Checked)
@@ -469,21 +469,21 @@ namespace HCscore3
                             {
                                 // Age is counted in whole days, from Geburtsdatum to the
                                 // simulation date.
-                                temparray = temparray + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
+                                summeTage = summeTage + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
                                 j++;
                             }
                             // 36525E-02 is 365.25, the mean number of days per year. Summed age in
                             // days divided by the row count and then by 365.25 gives the mean age
                             // in years. For example, one row that is 14610 days old gives 14610 /
                             // 365.25 = 40.00.
-                            Ageinteger = temparray / resultRows.Length / (decimal)36525E-02;
+                            mittleresAlter = summeTage / resultRows.Length / (decimal)36525E-02;
                         }
                         else
                         {
                             // A date with no matching rows is plotted as 0, not left out.
-                            Ageinteger = 0;
+                            mittleresAlter = 0;
                         }
-                        arrayClients[i].Add(Ageinteger);
+                        arrayClients[i].Add(mittleresAlter);
                         j = 0;
                     }
                     i++;
@@ -493,20 +493,20 @@ namespace HCscore3
                 i = 0;
                 foreach (string Singlestring in Simulationszeitpunkte)
                 {
-                    temparray = 0;
+                    summeTage = 0;
                     DataRow[] resultRows = Simulationsdaten.Select("Simulationsdatum = '" + DateTime.Parse(Singlestring) + "'");
                     foreach (DataRow row in resultRows)
                     {
-                        temparray = temparray + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
+                        summeTage = summeTage + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
                         j++;
                     }
-                    Ageinteger = resultRows.Length > 0 ? temparray / resultRows.Length / (decimal)36525E-02 : 0;
-                    Zusatzliste[i] = string.Format("{0:F2}", Ageinteger).ToString();
+                    mittleresAlter = resultRows.Length > 0 ? summeTage / resultRows.Length / (decimal)36525E-02 : 0;
+                    Zusatzliste[i] = string.Format("{0:F2}", mittleresAlter).ToString();
                     i++;
                     j = 0;
                 }
 
-                string[] intervall = (string[])(gewaehlteKriterien.ToArray(typeof(string)));
+                string[] serienLegende = (string[])(gewaehlteKriterien.ToArray(typeof(string)));
                 string newTitle = "Durchschnittsalterentwicklung";
 
                 super2d3dGraph1.AutoRefresh = false;
@@ -517,7 +517,7 @@ namespace HCscore3
                 super2d3dGraph1.LegendText = "";
                 super2d3dGraph1.DataTableText = "";
                 super2d3dGraph1.Style = STYLE2D3D.LINES;
-                super2d3dGraph1.SeriesLegend = intervall;
+                super2d3dGraph1.SeriesLegend = serienLegende;
                 super2d3dGraph1.ItemsLegend = Simulationsliste;
                 super2d3dGraph1.ShowItemsLegend = true;
                 super2d3dGraph1.Series = arrayClients;
