@@ -236,7 +236,7 @@ namespace HCscore3
                     {
                         break;
                     }
-                    comboBoxListe1.Rows.Add(Singlestring.ToString(), CheckState.Checked);
+                    comboBoxListe1.Rows.Add(Singlestring, CheckState.Checked);
                 }
 
                 foreach (string Singlestring in Typenliste)
@@ -245,7 +245,7 @@ namespace HCscore3
                     {
                         break;
                     }
-                    comboBoxListe2.Rows.Add(Singlestring.ToString(), CheckState.Checked);
+                    comboBoxListe2.Rows.Add(Singlestring, CheckState.Checked);
                 }
 
                 foreach (string Singlestring in Strukturenliste)
@@ -254,7 +254,7 @@ namespace HCscore3
                     {
                         break;
                     }
-                    comboBoxListe3.Rows.Add(Singlestring.ToString(), CheckState.Checked);
+                    comboBoxListe3.Rows.Add(Singlestring, CheckState.Checked);
                 }
 
                 // The criteria list is bound first because rKriterium starts checked. Every item
@@ -441,7 +441,7 @@ namespace HCscore3
                 ArrayList[] arrayClients = new ArrayList[gewaehlteKriterien.Count];
                 decimal summeTage = 0;
                 decimal mittleresAlter = 0;
-                int i = 0, j = 0;
+                int i = 0;
 
                 foreach (string Kriterium in gewaehlteKriterien)
                 {
@@ -469,14 +469,13 @@ namespace HCscore3
                             {
                                 // Age is counted in whole days, from Geburtsdatum to the
                                 // simulation date.
-                                summeTage = summeTage + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
-                                j++;
+                                summeTage = summeTage + DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
                             }
-                            // 36525E-02 is 365.25, the mean number of days per year. Summed age in
+                            // 365.25 is the mean number of days per year. Summed age in
                             // days divided by the row count and then by 365.25 gives the mean age
                             // in years. For example, one row that is 14610 days old gives 14610 /
                             // 365.25 = 40.00.
-                            mittleresAlter = summeTage / resultRows.Length / (decimal)36525E-02;
+                            mittleresAlter = summeTage / resultRows.Length / 365.25m;
                         }
                         else
                         {
@@ -484,7 +483,6 @@ namespace HCscore3
                             mittleresAlter = 0;
                         }
                         arrayClients[i].Add(mittleresAlter);
-                        j = 0;
                     }
                     i++;
                 }
@@ -497,13 +495,11 @@ namespace HCscore3
                     DataRow[] resultRows = Simulationsdaten.Select("Simulationsdatum = '" + DateTime.Parse(Singlestring) + "'");
                     foreach (DataRow row in resultRows)
                     {
-                        summeTage = summeTage + (decimal)DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
-                        j++;
+                        summeTage = summeTage + DateTime.Parse(row["Simulationsdatum"].ToString()).Subtract(DateTime.Parse(row["Geburtsdatum"].ToString())).Days;
                     }
-                    mittleresAlter = resultRows.Length > 0 ? summeTage / resultRows.Length / (decimal)36525E-02 : 0;
-                    Zusatzliste[i] = string.Format("{0:F2}", mittleresAlter).ToString();
+                    mittleresAlter = resultRows.Length > 0 ? summeTage / resultRows.Length / 365.25m : 0;
+                    Zusatzliste[i] = string.Format("{0:F2}", mittleresAlter);
                     i++;
-                    j = 0;
                 }
 
                 string[] serienLegende = (string[])(gewaehlteKriterien.ToArray(typeof(string)));
@@ -629,11 +625,11 @@ namespace HCscore3
                     if (cProzent.CheckState == CheckState.Checked)
                     {
                         // Percentages get two decimals. Counts are printed without decimals.
-                        Zusatzliste[i] = string.Format("{0:F2}", (double)anzahlDrueber / (double)countmitarbeiter * 100).ToString();
+                        Zusatzliste[i] = string.Format("{0:F2}", (double)anzahlDrueber / (double)countmitarbeiter * 100);
                     }
                     else
                     {
-                        Zusatzliste[i] = string.Format("{0:0}", (double)anzahlDrueber).ToString();
+                        Zusatzliste[i] = string.Format("{0:0}", (double)anzahlDrueber);
                     }
                     i++;
                 }
@@ -773,11 +769,11 @@ namespace HCscore3
                             // All other columns are plotted as absolute values.
                             if (!Kriterium.StartsWith("Veränderungsbedarf"))
                             {
-                                arrayClients[i].Add(Math.Abs((int.Parse(Singledatarow[Kriterium].ToString()))));
+                                arrayClients[i].Add(Math.Abs(int.Parse(Singledatarow[Kriterium].ToString())));
                             }
                             else
                             {
-                                arrayClients[i].Add((int.Parse(Singledatarow[Kriterium].ToString())));
+                                arrayClients[i].Add(int.Parse(Singledatarow[Kriterium].ToString()));
                             }
                         }
                     }
