@@ -136,7 +136,7 @@ namespace HCscore3
                 this.Update();
 				// Intervalle bestimmen
 				Simulationszeitpunkte.Clear();
-				string sortKey = string.Empty;
+				string datumText = string.Empty;
 				DateTime dt;
 				foreach (DataRow row in Simulationsdaten.Rows)
 				{
@@ -144,10 +144,10 @@ namespace HCscore3
 					// Rows from the same day collapse into one entry, kept in order of first
 					// appearance. Convert.ToDateTime reads these short-date strings back later in
 					// the same culture.
-					sortKey =	dt.ToShortDateString();
-					if (!Simulationszeitpunkte.Contains(sortKey))
+					datumText =	dt.ToShortDateString();
+					if (!Simulationszeitpunkte.Contains(datumText))
 					{
-						Simulationszeitpunkte.Add(sortKey);
+						Simulationszeitpunkte.Add(datumText);
 					}
 					
 				}
@@ -223,7 +223,7 @@ namespace HCscore3
 		void Berechne_Altersstruktur(DateTime Simulationsdatum)
 		{
 			// Variablen
-			int morezero = 0;
+			int unlesbareZeilen = 0;
 			TimeSpan t;
 			t = new TimeSpan();
 		
@@ -266,7 +266,7 @@ namespace HCscore3
 				{
 					// This counts rows whose birth date or sex could not be read. They are left
 					// out of the percent base.
-					morezero = morezero + 1;
+					unlesbareZeilen = unlesbareZeilen + 1;
 				}
 
 			}
@@ -291,7 +291,7 @@ namespace HCscore3
 			int alleAltersklassen = (bis - von)/skalierung;
 			// At least one slot must stay null after the last label, because makeDatentabelle
 			// stops reading labels at the first null.
-			string[] arrayOfStrings = new string[Math.Max(100, alleAltersklassen + 2)];
+			string[] klassenBeschriftungen = new string[Math.Max(100, alleAltersklassen + 2)];
 			for (int a = 0; a < alleAltersklassen+1; a++)
 			{
 				if (cProzent.CheckState == CheckState.Unchecked)
@@ -304,10 +304,10 @@ namespace HCscore3
 					// The base is every filtered row whose age could be computed, men and women
 					// together, so both series share one denominator. For example, 12 hits out of
 					// 100 usable rows gives 12.
-					arrayClients[0].Add(AltersBereich(AlterArrayMaennlich, von, von+skalierung) / (rows.Length-morezero) * 100);
-					arrayClients[1].Add(AltersBereich(AlterArrayWeiblich, von, von+skalierung) / (rows.Length-morezero) * 100);
+					arrayClients[0].Add(AltersBereich(AlterArrayMaennlich, von, von+skalierung) / (rows.Length-unlesbareZeilen) * 100);
+					arrayClients[1].Add(AltersBereich(AlterArrayWeiblich, von, von+skalierung) / (rows.Length-unlesbareZeilen) * 100);
 				}
-				arrayOfStrings[a] = von.ToString() + "-" + (von + skalierung - 1).ToString();
+				klassenBeschriftungen[a] = von.ToString() + "-" + (von + skalierung - 1).ToString();
 				von = von + skalierung;
 			}
 			
@@ -324,7 +324,7 @@ namespace HCscore3
 				super2d3dGraph1.YAxisTitle = "Anzahl in Prozent";
 			}
 			// Beschriftung der Altersklassen
-			super2d3dGraph1.ItemsLegend = arrayOfStrings;
+			super2d3dGraph1.ItemsLegend = klassenBeschriftungen;
 
 			// Titel an das Diagramm
 			super2d3dGraph1.Title = Title;
@@ -344,7 +344,7 @@ namespace HCscore3
 			}
 			
 			// nur zur Datenkommunikation untereinander
-			makeDatentabelle(arrayClients, arrayOfStrings, Title);
+			makeDatentabelle(arrayClients, klassenBeschriftungen, Title);
 		}
 
 		//Methode, welche die Altersklasse zwische zwei zahlen erstellt
@@ -352,7 +352,7 @@ namespace HCscore3
 		{
 			// The count is a double, so the percent division in Berechne_Altersstruktur is
 			// floating point and not integer division.
-			double  i = 0;
+			double  anzahl = 0;
 			try
 			{
 				foreach (double alter in AlterArray) 
@@ -363,7 +363,7 @@ namespace HCscore3
 					// exactly 16.0 does not count in it.
 					if (alter > unten && alter <= oben)
 					{         
-						i++;  
+						anzahl++;  
 					}  
 				}
 			}
@@ -373,7 +373,7 @@ namespace HCscore3
 				MessageBox.Show(Fehlermeldung, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				mainWin.FehlerMelden(Fehlermeldung);
 			}
-			return i;
+			return anzahl;
 		}
 
 		// Legende zuschalten oder verbergen
@@ -448,7 +448,7 @@ namespace HCscore3
 		}
 
 		// Table erzeugen
-		private void makeDatentabelle(ArrayList[]arrayClients, string[] arrayOfStrings, string Title)
+		private void makeDatentabelle(ArrayList[]arrayClients, string[] klassenBeschriftungen, string Title)
 		{
 			// Datentabelle erstellen und hernach in Zwischenablage speichern;
 			int i = 0;
@@ -458,11 +458,11 @@ namespace HCscore3
 			Datentabelle.TableName = Title;  
 			Datentabelle.Columns.Add(" ");
 
-			while  (arrayOfStrings[i] != null)
+			while  (klassenBeschriftungen[i] != null)
 			{
-				if (!Datentabelle.Columns.Contains((string)arrayOfStrings[i]))
+				if (!Datentabelle.Columns.Contains((string)klassenBeschriftungen[i]))
 				{
-					Datentabelle.Columns.Add((string)arrayOfStrings[i]);  
+					Datentabelle.Columns.Add((string)klassenBeschriftungen[i]);  
 				}
 				i = i +1;
 			}
