@@ -336,11 +336,11 @@ namespace HCscore3
 				super2d3dGraph1.Series = arrayClients;
 
 				// 2d3dGraph1 Diagramm und Animationsgeschwindigkeit  malen
-				super2d3dGraph1.Animate(STYLEANIMATION.ANIMATION_RAISE, (Int16)Convert.ToInt16(nSpeed.Value) );
+				super2d3dGraph1.Animate(STYLEANIMATION.ANIMATION_RAISE, Convert.ToInt16(nSpeed.Value) );
 			}
 			else
 			{
-				super2d3dGraph1.AnimateTo(STYLEANIMATION.ANIMATION_RAISE, (Int16)Convert.ToInt16(nSpeed.Value), arrayClients);
+				super2d3dGraph1.AnimateTo(STYLEANIMATION.ANIMATION_RAISE, Convert.ToInt16(nSpeed.Value), arrayClients);
 			}
 			
 			// nur zur Datenkommunikation untereinander
@@ -421,7 +421,6 @@ namespace HCscore3
 
 			foreach (object Datum in Simulationszeitpunkte)
 			{
-				string datum =  (string)Datum;
 				// The flag is checked before each date. It is reset after the loop so that the
 				// next animation runs.
 				if (AnimationStoppen)
@@ -460,9 +459,9 @@ namespace HCscore3
 
 			while  (klassenBeschriftungen[i] != null)
 			{
-				if (!Datentabelle.Columns.Contains((string)klassenBeschriftungen[i]))
+				if (!Datentabelle.Columns.Contains(klassenBeschriftungen[i]))
 				{
-					Datentabelle.Columns.Add((string)klassenBeschriftungen[i]);  
+					Datentabelle.Columns.Add(klassenBeschriftungen[i]);  
 				}
 				i = i +1;
 			}
