@@ -124,9 +124,9 @@ namespace System.Data.OleDb
                 using (var cmd = new SqliteCommand("SELECT name, type FROM sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite~_%' ESCAPE '~' ORDER BY name;", Db))
                 using (var r = cmd.ExecuteReader())
                     while (r.Read()) liste.Add(new KeyValuePair<string, string>(r.GetString(0), r.GetString(1).ToUpperInvariant()));
-            string name2 = Einschraenkung(restrictions, 2), typ = Einschraenkung(restrictions, 3);
+            string tabelle = Einschraenkung(restrictions, 2), typ = Einschraenkung(restrictions, 3);
             foreach (var e in liste)
-                if ((name2 == null || string.Equals(name2, e.Key, StringComparison.OrdinalIgnoreCase))
+                if ((tabelle == null || string.Equals(tabelle, e.Key, StringComparison.OrdinalIgnoreCase))
                     && (typ == null || string.Equals(typ, e.Value, StringComparison.OrdinalIgnoreCase)))
                     t.Rows.Add(null, null, e.Key, e.Value);
             return t;
