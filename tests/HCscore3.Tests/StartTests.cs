@@ -38,8 +38,8 @@ namespace HCscore3.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    var text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                    texte.Add(f.Text + ": " + text?.GetValue(f));
+                    var feld = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    texte.Add(f.Text + ": " + feld?.GetValue(f));
                     f.Close();
                 }
             };
