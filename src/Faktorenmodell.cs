@@ -300,13 +300,13 @@ namespace HCscore3
 
                 // data for the gauges
                 // used, as usual, to obtain all these series streamlined.
-                Super2d3dGraphLibrary.SeriesFactory serieitasInnovation = new Super2d3dGraphLibrary.SeriesFactory();
+                Super2d3dGraphLibrary.SeriesFactory serieInnovation = new Super2d3dGraphLibrary.SeriesFactory();
                 // The needle shows the share aged 0–24 plus the share aged 25–35. Example: 100
                 // records, 20 aged 0–24, 50 aged 25–45, 30 of them 25–35. That gives
                 // Praeventionsfaktor 0.2, Innovation 0.5 and Innovationszeiger 0.6, so the needle
                 // is (0.6 * 0.5 + 0.2) * 100 = 50.
-                serieitasInnovation.AddValue((Innovationszeiger * Innovation + Praeventionsfaktor) * 100);
-                serieitasInnovation.ApplyTo(super2d3dGraph1);
+                serieInnovation.AddValue((Innovationszeiger * Innovation + Praeventionsfaktor) * 100);
+                serieInnovation.ApplyTo(super2d3dGraph1);
 
                 // ====== gaugeRangeColors ===========
                 // first create the ArrayList with a new row
@@ -363,9 +363,9 @@ namespace HCscore3
 
                 // data for the gauges
                 // used, as usual, to obtain all these series streamlined.
-                Super2d3dGraphLibrary.SeriesFactory serieitasVeraenderung = new Super2d3dGraphLibrary.SeriesFactory();
-                serieitasVeraenderung.AddValue((Veraenderungszeiger * Veraenderungsfaktor + Kompensationsfaktor) * 100);
-                serieitasVeraenderung.ApplyTo(super2d3dGraph2);
+                Super2d3dGraphLibrary.SeriesFactory serieVeraenderung = new Super2d3dGraphLibrary.SeriesFactory();
+                serieVeraenderung.AddValue((Veraenderungszeiger * Veraenderungsfaktor + Kompensationsfaktor) * 100);
+                serieVeraenderung.ApplyTo(super2d3dGraph2);
 
                 // ====== gaugeRangeColors ===========
                 // first create the ArrayList with a new row
@@ -416,9 +416,9 @@ namespace HCscore3
 
                 // data for the gauges
                 // used, as usual, to obtain all these series streamlined.
-                Super2d3dGraphLibrary.SeriesFactory serieitasPraevention = new Super2d3dGraphLibrary.SeriesFactory();
-                serieitasPraevention.AddValue((Praeventionszeiger2 * Praeventionsfaktor2 + Luecke2) * 100);
-                serieitasPraevention.ApplyTo(super2d3dGraph3);
+                Super2d3dGraphLibrary.SeriesFactory seriePraevention = new Super2d3dGraphLibrary.SeriesFactory();
+                seriePraevention.AddValue((Praeventionszeiger2 * Praeventionsfaktor2 + Luecke2) * 100);
+                seriePraevention.ApplyTo(super2d3dGraph3);
 
                 // ====== gaugeRangeColors ===========
                 // first create the ArrayList with a new row
@@ -469,9 +469,9 @@ namespace HCscore3
 
                 // data for the gauges
                 // used, as usual, to obtain all these series streamlined.
-                Super2d3dGraphLibrary.SeriesFactory serieitasKompensation = new Super2d3dGraphLibrary.SeriesFactory();
-                serieitasKompensation.AddValue((Kompensationszeiger2 * Kompensationsfaktor2 + Luecke3) * 100);
-                serieitasKompensation.ApplyTo(super2d3dGraph4);
+                Super2d3dGraphLibrary.SeriesFactory serieKompensation = new Super2d3dGraphLibrary.SeriesFactory();
+                serieKompensation.AddValue((Kompensationszeiger2 * Kompensationsfaktor2 + Luecke3) * 100);
+                serieKompensation.ApplyTo(super2d3dGraph4);
 
                 // ====== gaugeRangeColors ===========
                 // first create the ArrayList with a new row
