@@ -407,12 +407,12 @@ namespace HCscore3
 
         private void super2d3dGraph1_AfterPaint(Super2d3dGraphLibrary.CustomGraphics g)
         {
-            using (Font fonty = new Font("Microsoft Sans Serif", 10))
-            using (SolidBrush brushy = new SolidBrush(Color.Black))
+            using (Font schrift = new Font("Microsoft Sans Serif", 10))
+            using (SolidBrush pinsel = new SolidBrush(Color.Black))
             {
                 // Offsets the caption 130 pixels left of the centre. At the designer width of 701 it
                 // starts at x = 220, y = 45.
-                g.DrawString("Diagramm für " + Knotenname, fonty, brushy, super2d3dGraph1.Size.Width/2-130,45);
+                g.DrawString("Diagramm für " + Knotenname, schrift, pinsel, super2d3dGraph1.Size.Width/2-130,45);
             }
 
         }
