@@ -431,7 +431,7 @@ namespace HCscore3
         {
             string copy;
             bool firstOne = true;
-            string bezeichner = String.Empty;
+            string trennzeichen = String.Empty;
             copy = dt.TableName + "\r\n";
             // add header line.
             if (dt.Rows.Count > 0)
@@ -441,15 +441,15 @@ namespace HCscore3
                     if (dc.DataType != typeof(System.Guid)
                         && dc.DataType != typeof(System.Byte[]))
                     {
-                        copy += bezeichner + dc.ColumnName;
-                        bezeichner = "\t";
+                        copy += trennzeichen + dc.ColumnName;
+                        trennzeichen = "\t";
                     }
                 }
                 copy += "\r\n";
                 // add detail line.
                 foreach (DataRow dr in dt.Rows)
                 {
-                    bezeichner = String.Empty;
+                    trennzeichen = String.Empty;
                     foreach (DataColumn dc in dt.Columns)
                     {
                         if (dc.DataType != typeof(System.Guid)
@@ -459,13 +459,13 @@ namespace HCscore3
                             // in their columns.
                             if (!Convert.IsDBNull(dr[dc.ColumnName]))
                             {
-                                copy += bezeichner + dr[dc.ColumnName].ToString();
+                                copy += trennzeichen + dr[dc.ColumnName].ToString();
                             }
                             else
                             {
-                                copy += bezeichner;
+                                copy += trennzeichen;
                             }
-                            bezeichner = "\t";
+                            trennzeichen = "\t";
                         }
                     }
                     copy += "\r\n";
