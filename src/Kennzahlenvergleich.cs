@@ -417,22 +417,22 @@ namespace HCscore3
             DataRow myNewRow;
             myNewRow = Datentabelle.NewRow();
 
-            int inService = 0;
-            myNewRow[inService] = "Anzahl";
-            inService++;
+            int spalte = 0;
+            myNewRow[spalte] = "Anzahl";
+            spalte++;
 
             foreach (DataRow theRow in Kennzahlentabelle.Rows)
             {
                 try
                 {
                     //Actual data
-                    myNewRow[inService] = theRow["Anzahl"].ToString();
+                    myNewRow[spalte] = theRow["Anzahl"].ToString();
                     
                 }
                 catch
                 {
                 }
-                inService++;
+                spalte++;
             }
             Datentabelle.Rows.Add(myNewRow);
         }
