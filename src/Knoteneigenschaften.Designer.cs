@@ -229,18 +229,18 @@ namespace HCscore3
                     cplusminusnull.CheckState = CheckState.Unchecked;
                 }
                 nFluktuation.Value = vorhandenerknotenEigenschaft.Fluktuation;
-                nVeränderungsbedarf1.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf1;
-                nVeränderungsbedarf2.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf2;
-                nVeränderungsbedarf3.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf3;
-                nVeränderungsbedarf4.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf4;
-                nVeränderungsbedarf5.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf5;
-                nVeränderungsbedarf6.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf6;
-                nVeränderungsbedarf7.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf7;
-                nVeränderungsbedarf8.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf8;
-                nVeränderungsbedarf9.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf9;
-                nVeränderungsbedarf10.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf10;
-                nVeränderungsbedarf11.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf11;
-                nVeränderungsbedarf12.Value = (decimal)vorhandenerknotenEigenschaft.Veränderungsbedarf12;
+                nVeränderungsbedarf1.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf1;
+                nVeränderungsbedarf2.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf2;
+                nVeränderungsbedarf3.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf3;
+                nVeränderungsbedarf4.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf4;
+                nVeränderungsbedarf5.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf5;
+                nVeränderungsbedarf6.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf6;
+                nVeränderungsbedarf7.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf7;
+                nVeränderungsbedarf8.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf8;
+                nVeränderungsbedarf9.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf9;
+                nVeränderungsbedarf10.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf10;
+                nVeränderungsbedarf11.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf11;
+                nVeränderungsbedarf12.Value = vorhandenerknotenEigenschaft.Veränderungsbedarf12;
             }
             this.cRentenformelVerwenden_CheckedChanged(this, EventArgs.Empty);
         }
