@@ -253,9 +253,9 @@ namespace HCscore3
                 // step still gets one full band past it. nSchrittweite has a minimum of 1, so the
                 // divisor is never zero.
                 int schritte = (alterup - alterdown) / differenz;
-                // makeDatentabelle reads arrayOfStrings up to its first null entry, so the labels
+                // makeDatentabelle reads klassenBeschriftungen up to its first null entry, so the labels
                 // must stay contiguous from index 0, with one null entry after the last band.
-                string[] arrayOfStrings = new string[schritte + 2];
+                string[] klassenBeschriftungen = new string[schritte + 2];
                 string[] Summeninfo = new string[500];
                 
                 for (int i = 0; i < schritte + 1; i++)
@@ -301,19 +301,19 @@ namespace HCscore3
                         // AltersBereich counts ages in (lower, upper]. Band (16,21] therefore
                         // takes ages just over 16 up to exactly 21, while the label shows whole
                         // years 16 to 20.
-                        arrayOfStrings[i] = alterdown.ToString() + "-" + (alterdown + differenz - 1).ToString();
+                        klassenBeschriftungen[i] = alterdown.ToString() + "-" + (alterdown + differenz - 1).ToString();
                         alterdown = alterdown + differenz;
                     }
                     else
                     {
-                        arrayOfStrings[i] = (alterup-differenz).ToString() + "-" + (alterup - 1).ToString();
+                        klassenBeschriftungen[i] = (alterup-differenz).ToString() + "-" + (alterup - 1).ToString();
                         alterup = alterup - differenz;
                     }
                 }
 
                 super2d3dGraph1.ItemColors = FarbenItems;
                 super2d3dGraph1.SeriesColor = FarbenLegende;
-                super2d3dGraph1.ItemsLegend = arrayOfStrings;
+                super2d3dGraph1.ItemsLegend = klassenBeschriftungen;
                 super2d3dGraph1.Series = arrayClients;
                 super2d3dGraph1.LegendText = "";
                 super2d3dGraph1.DataTableText = "";
@@ -353,7 +353,7 @@ namespace HCscore3
                         MessageBox.Show("Fehler:\r\n\r\nDer Datenbestand enthielt " + fehler + " Datensätze ohne gültiges Geburtsdatum. Diese Datensätze wurden nicht berücksichtigt.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
-                makeDatentabelle(arrayClients, arrayOfStrings, title);
+                makeDatentabelle(arrayClients, klassenBeschriftungen, title);
             }
             catch (Exception excep)
             {
@@ -366,7 +366,7 @@ namespace HCscore3
             }
         }
 
-        private void makeDatentabelle(System.Collections.ArrayList[] arrayClients, string[] arrayOfStrings, string Title)
+        private void makeDatentabelle(System.Collections.ArrayList[] arrayClients, string[] klassenBeschriftungen, string Title)
         {
             int i = 0;
 
@@ -375,11 +375,11 @@ namespace HCscore3
             this.Datentabelle.Clear();
             this.Datentabelle.TableName = Title;
             Datentabelle.Columns.Add(" ");
-            for (; arrayOfStrings[i] != null; i++)
+            for (; klassenBeschriftungen[i] != null; i++)
             {
                 // Repeated band labels are not added again as columns.
-                if (!this.Datentabelle.Columns.Contains(arrayOfStrings[i]))
-                    this.Datentabelle.Columns.Add(arrayOfStrings[i]);
+                if (!this.Datentabelle.Columns.Contains(klassenBeschriftungen[i]))
+                    this.Datentabelle.Columns.Add(klassenBeschriftungen[i]);
             }
             i = 0;
             // Tabelle Datentabelle befüllen:
